@@ -129,6 +129,11 @@ namespace PasswordStorer
             
         }
 
+        private void TxtPassword_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
         private void BtnOk_Click(object sender, EventArgs e)
         {
             SignIn();

@@ -149,7 +149,7 @@ namespace PasswordStorer
 			var Username2 = tb_Username2.Text.Trim();
 			var username2 = CryptoHelper.Encrypt(Username2, true);
 			// Settings slots follow the control names (01 name, 02 password, 03 Username, 04
-			// Username2), not the labels shown beside the boxes.
+			// Username2).
 			PasswordStorer.Properties.Settings.Default.TextSetting01 = name;
 			PasswordStorer.Properties.Settings.Default.TextSetting02 = password;
 			PasswordStorer.Properties.Settings.Default.TextSetting03 = username;
@@ -372,7 +372,7 @@ namespace PasswordStorer
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(74, 19);
             this.label5.TabIndex = 12;
-            this.label5.Text = "Password:";
+            this.label5.Text = "Email:";
             // 
             // tb_password
             // 
@@ -394,7 +394,7 @@ namespace PasswordStorer
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(68, 26);
             this.label1.TabIndex = 4;
-            this.label1.Text = "Email:";
+            this.label1.Text = "Password:";
             // 
             // tb_Name
             // 

@@ -10,7 +10,7 @@ namespace PasswordStorer
         #region Method(s)
 
         /// <summary>
-        /// Saves passwordBox1 under azeGaPrxtUathFPYSbuw. Each save handler writes its own settings
+        /// Saves passwordBox1 under TextSetting09. Each save handler writes its own settings
         /// key, so two handlers pointing at one key would let one entry silently replace another.
         /// The Nth save handler reads the same box that MaskPasswordN and ReapplyMaskPasswordN
         /// toggle; keep those pairings in step when boxes are renamed.
@@ -26,7 +26,7 @@ namespace PasswordStorer
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4500) != 0);
 
             //Add it to the settings and save it
-            PasswordStorer.Properties.Settings.Default.azeGaPrxtUathFPYSbuw = b;
+            PasswordStorer.Properties.Settings.Default.TextSetting09 = b;
             // The assignment only changes the in-memory settings object; Save writes the
             // user-scoped values to disk. Save runs before the dialog, so the confirmation appears
             // only after Save returns without throwing. The button and icon numbers below are cast
@@ -112,7 +112,7 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; fourthEntryBox is stored under Iy8IVPUNEmdUathFPYSbuw.
+        /// Same steps; fourthEntryBox is stored under TextSetting14.
         /// </summary>
         private void SavePassword6(object sender, EventArgs e)
         {
@@ -121,7 +121,7 @@ namespace PasswordStorer
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4560) != 0);
 
             //Add it to the settings and save it
-            PasswordStorer.Properties.Settings.Default.Iy8IVPUNEmdUathFPYSbuw = b;
+            PasswordStorer.Properties.Settings.Default.TextSetting14 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
             var result = MessageBox.Show(StringConstants.GetString(7650),
@@ -148,7 +148,7 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; passwordBox8 is stored under CoiAgTt9UathFPYSbuw.
+        /// Same steps; passwordBox8 is stored under TextSetting18.
         /// </summary>
         private void SavePassword8(object sender, EventArgs e)
         {
@@ -157,7 +157,7 @@ namespace PasswordStorer
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4584) != 0);
 
             //Add it to the settings and save it
-            PasswordStorer.Properties.Settings.Default.CoiAgTt9UathFPYSbuw = b;
+            PasswordStorer.Properties.Settings.Default.TextSetting18 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
             var result = MessageBox.Show(StringConstants.GetString(7650),

@@ -33,7 +33,7 @@ namespace PasswordStorer
 			Properties.Settings.Default.TextSetting08 = value4;
 			string e = this.passwordBox1.Text.Trim();
 			string value5 = CryptoHelper.Encrypt(e, NumericConstants.Get(4748) != 0);
-			Properties.Settings.Default.azeGaPrxtUathFPYSbuw = value5;
+			Properties.Settings.Default.TextSetting09 = value5;
 			string f = this.passwordBox2.Text.Trim();
 			string value6 = CryptoHelper.Encrypt(f, NumericConstants.Get(4752) != 0);
 			Properties.Settings.Default.TextSetting10 = value6;
@@ -48,7 +48,7 @@ namespace PasswordStorer
 			Properties.Settings.Default.TextSetting13 = value9;
 			string j = this.fourthEntryBox.Text.Trim();
 			string value10 = CryptoHelper.Encrypt(j, NumericConstants.Get(4768) != 0);
-			Properties.Settings.Default.Iy8IVPUNEmdUathFPYSbuw = value10;
+			Properties.Settings.Default.TextSetting14 = value10;
 			string k = this.fifthEntryBox.Text.Trim();
 			string value11 = CryptoHelper.Encrypt(k, NumericConstants.Get(4772) != 0);
 			Properties.Settings.Default.TextSetting22 = value11;
@@ -56,7 +56,7 @@ namespace PasswordStorer
 			// none of the key handlers below writes them.
 			string l = this.passwordBox8.Text.Trim();
 			string value12 = CryptoHelper.Encrypt(l, NumericConstants.Get(4776) != 0);
-			Properties.Settings.Default.CoiAgTt9UathFPYSbuw = value12;
+			Properties.Settings.Default.TextSetting18 = value12;
 			string m = this.firstEntryBox.Text.Trim();
 			string value13 = CryptoHelper.Encrypt(m, NumericConstants.Get(4780) != 0);
 			Properties.Settings.Default.TextSetting19 = value13;
@@ -231,10 +231,10 @@ namespace PasswordStorer
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4888))
 			{
-				// Writes passwordBox1 into azeGaPrxtUathFPYSbuw, the same pair SaveAllClick uses.
+				// Writes passwordBox1 into TextSetting09, the same pair SaveAllClick uses.
 				string a = this.passwordBox1.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4892) != 0);
-				Properties.Settings.Default.azeGaPrxtUathFPYSbuw = value;
+				Properties.Settings.Default.TextSetting09 = value;
 				Properties.Settings.Default.Save();
 				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4896), (MessageBoxIcon) NumericConstants.Get(4900));
 			}
@@ -319,7 +319,7 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Reads fourthEntryBox and writes Iy8IVPUNEmdUathFPYSbuw. Its forward step goes to
+		/// Reads fourthEntryBox and writes TextSetting14. Its forward step goes to
 		/// fifthEntryBox, the end of the chain.
 		/// </summary>
 		private void PasswordBox13KeyDown(object sender, PreviewKeyDownEventArgs args)
@@ -336,7 +336,7 @@ namespace PasswordStorer
 			{
 				string a = this.fourthEntryBox.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(5012) != 0);
-				Properties.Settings.Default.Iy8IVPUNEmdUathFPYSbuw = value;
+				Properties.Settings.Default.TextSetting14 = value;
 				Properties.Settings.Default.Save();
 				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(5016), (MessageBoxIcon) NumericConstants.Get(5020));
 			}

@@ -47,7 +47,7 @@ namespace PasswordStorer
 			if (e.KeyCode == Keys.Return)
 			{
 				string text = this.passwordBox8.Text.Trim();
-				PasswordStorer.Properties.Settings.Default.CoiAgTt9UathFPYSbuw = CryptoHelper.Encrypt(text, true);
+				PasswordStorer.Properties.Settings.Default.TextSetting18 = CryptoHelper.Encrypt(text, true);
 				PasswordStorer.Properties.Settings.Default.Save();
 				DialogResult dialogResult = MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
