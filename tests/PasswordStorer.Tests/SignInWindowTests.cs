@@ -172,6 +172,18 @@ namespace PasswordStorer.Tests
         }
 
         [Fact]
+        public void FileExitClosesTheProgram()
+        {
+            Ui.Account();
+            var form = Start();
+            Ui.Get<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
+            Assert.False(form.Visible);
+            // Under Mono, Application.Exit leaves a quit message that ends the next modal loop:
+            // a message box takes it here.
+            Ui.Run(() => MessageBox.Show(""));
+        }
+
+        [Fact]
         public void CryptoHelperRoundTripsAndNeedsTheSameKey()
         {
             string stored = CryptoHelper.Encrypt("entry é", true);

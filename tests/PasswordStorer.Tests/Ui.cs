@@ -25,6 +25,8 @@ namespace PasswordStorer.Tests
         {
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("HOME", Home);
+            // Mono reads HOME once at start, and XDG_DATA_HOME each time it looks for the settings.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
         }
 
         /// <summary>
@@ -126,6 +128,20 @@ namespace PasswordStorer.Tests
         {
             var args = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
             Call(control, down ? "OnMouseDown" : "OnMouseUp", args);
+        }
+
+        /// <summary>
+        /// Puts a command of this name first on PATH that only writes its arguments to the file
+        /// whose path it returns.
+        /// </summary>
+        public static string FakeCommand(string name)
+        {
+            string bin = Path.Combine(Home, "bin"), log = Path.Combine(Home, name + ".log");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, name), "#!/bin/sh\necho \"$*\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, name)).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            return log;
         }
 
         /// <summary>A small image file, for the picture pickers.</summary>
