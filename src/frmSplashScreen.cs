@@ -29,7 +29,7 @@ namespace PasswordStorer
             this.lblTitle.Text = "Password Storer";
             this.lblTitle.TextAlign = ContentAlignment.MiddleCenter;
             this.tmrClose.Enabled = true;
-            this.tmrClose.Interval = 400;
+            this.tmrClose.Interval = 300;
             this.tmrClose.Tick += (sender, e) => Close();
             this.BackColor = Color.FromArgb(233, 236, 242);
             this.ClientSize = new Size(400, 150);
