@@ -32,15 +32,7 @@ namespace PasswordStorer.Tests
             Assert.True(form.IsDisposed);
             Assert.Equal("new", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
             Assert.Equal("my hint", CryptoHelper.Decrypt(Settings.Default.TextSetting04, true));
-            using (var signIn = new Form1())
-            {
-                signIn.Show();
-                Ui.Get<TextBox>(signIn, "txtUsername").Text = "new";
-                Ui.Get<TextBox>(signIn, "txtPassword").Text = "secret";
-                bool opened = false;
-                Ui.Run(signIn.SignIn, Ui.Dialog<frmPasswords>(v => opened = true));
-                Assert.True(opened);
-            }
+            Assert.True(Ui.OpensVault("new", "secret"));
         }
 
         [Fact]

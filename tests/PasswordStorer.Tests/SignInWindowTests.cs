@@ -9,15 +9,6 @@ namespace PasswordStorer.Tests
 {
     public class SignInWindowTests
     {
-        private static Form1 Start(string name = null, string pass = null)
-        {
-            var form = new Form1();
-            form.Show();
-            Ui.Get<TextBox>(form, "txtUsername").Text = name;
-            Ui.Get<TextBox>(form, "txtPassword").Text = pass;
-            return form;
-        }
-
         [Fact]
         public void StartAppliesSavedColoursAndPicture()
         {
@@ -26,7 +17,7 @@ namespace PasswordStorer.Tests
             Settings.Default.ColorSetting01 = Color.Red;
             Settings.Default.TextSetting21 = Ui.Picture();
             Settings.Default.Save();
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 Assert.Equal(Color.Red.ToArgb(), form.BackColor.ToArgb());
                 Assert.Equal(Settings.Default.TextSetting21, form.pictureBox1.ImageLocation);
@@ -35,7 +26,7 @@ namespace PasswordStorer.Tests
 
             Settings.Default.TextSetting21 = "/no/such/picture.png";
             Settings.Default.Save();
-            var texts = Ui.Run(() => Start().Dispose(), DialogResult.OK);
+            var texts = Ui.Run(() => Ui.SignInWindow().Dispose(), DialogResult.OK);
             Assert.Equal(new[] { "Invalid Image Path.The Image Source Does Exist!" }, texts);
         }
 
@@ -43,7 +34,7 @@ namespace PasswordStorer.Tests
         public void RightPairOpensTheVault()
         {
             Ui.Account();
-            using (var form = Start("name", "pass"))
+            using (var form = Ui.SignInWindow("name", "pass"))
             {
                 string signedIn = null;
                 var texts = Ui.Run(form.SignIn, Ui.Dialog<frmPasswords>(v => signedIn = Ui.Get<Label>(v, "labelSearch").Text));
@@ -57,13 +48,13 @@ namespace PasswordStorer.Tests
         public void SignInRefusesEachWrongInput()
         {
             Ui.Account(null);
-            using (var form = Start("name", "pass"))
+            using (var form = Ui.SignInWindow("name", "pass"))
                 Assert.Equal(new[] { "No Accounts Available! Please Click On The Link Below To Create New Account." }, Ui.Run(form.SignIn));
             Ui.Account();
             foreach (var input in new[] { new[] { "", "pass", "Please Enter Account Username." }, new[] { "name", "", "Please Enter Account Password." },
                 new[] { "other", "pass", "Wrong Username Or Password!" }, new[] { "name", "other", "Wrong Username Or Password!" } })
             {
-                using (var form = Start(input[0], input[1]))
+                using (var form = Ui.SignInWindow(input[0], input[1]))
                     Assert.Equal(new[] { input[2] }, Ui.Run(form.SignIn));
             }
         }
@@ -72,7 +63,7 @@ namespace PasswordStorer.Tests
         public void KeysMoveBetweenTheBoxesAndEnterSignsIn()
         {
             Ui.Account();
-            using (var form = Start("name", "pass"))
+            using (var form = Ui.SignInWindow("name", "pass"))
             {
                 var user = Ui.Get<TextBox>(form, "txtUsername");
                 var pass = Ui.Get<TextBox>(form, "txtPassword");
@@ -90,7 +81,7 @@ namespace PasswordStorer.Tests
         public void NewAccountLinkAsksBeforeReplacingAnAccount()
         {
             Ui.Account();
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 var texts = Ui.Run(() => Ui.Call(form, "LinkNewAccount_LinkClicked", null, null), DialogResult.No);
                 Assert.StartsWith("A user account has already been created!", Assert.Single(texts));
@@ -106,13 +97,13 @@ namespace PasswordStorer.Tests
             string hint = null;
             Action<Form> read = Ui.Dialog<frmForgotPassword>(f => hint = Ui.Get<Label>(f, "lblHint").Text);
             Ui.Account();
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 Ui.Run(() => Ui.Call(form, "BtnForgotPass_Click", null, null), read);
                 Assert.Equal("Hint: hint", hint);
             }
             Ui.Account(null);
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 Ui.Run(() => Ui.Call(form, "BtnForgotPass_Click", null, null), read);
                 Assert.Equal("No Accounts Available!", hint);
@@ -126,7 +117,7 @@ namespace PasswordStorer.Tests
             Settings.Default.TextSetting05 = CryptoHelper.Encrypt("entry", true);
             Settings.Default.TextSetting21 = Ui.Picture();
             Settings.Default.Save();
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 Action remove = () => Ui.Call(form, "BtnRemoveAllAccounts_Click", null, null);
                 Assert.Equal(new[] { "Want To Remove All Accounts?" }, Ui.Run(remove, DialogResult.No));
@@ -143,7 +134,7 @@ namespace PasswordStorer.Tests
         public void ColoursAreSavedAppliedAndReset()
         {
             Ui.Account();
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 var dialog = Ui.Get<ColorDialog>(form, "colorDialog");
                 foreach (var item in new[] { "Background", "Foreground", "Buttons", "Textboxes" })
@@ -153,7 +144,7 @@ namespace PasswordStorer.Tests
                 }
             }
             Assert.True(Settings.Default.Background && Settings.Default.Foreground && Settings.Default.Buttons && Settings.Default.Textbox);
-            using (var form = Start())
+            using (var form = Ui.SignInWindow())
             {
                 Assert.Equal(Color.FromArgb(10, 20, 10).ToArgb(), form.BackColor.ToArgb());
                 Assert.Equal(Color.FromArgb(10, 20, 10).ToArgb(), Ui.Get<Label>(form, "lblUsername").ForeColor.ToArgb());
@@ -175,7 +166,7 @@ namespace PasswordStorer.Tests
         public void FileExitClosesTheProgram()
         {
             Ui.Account();
-            var form = Start();
+            var form = Ui.SignInWindow();
             Ui.Get<ToolStripMenuItem>(form, "exitToolStripMenuItem").PerformClick();
             Assert.False(form.Visible);
             // Under Mono, Application.Exit leaves a quit message that ends the next modal loop:

@@ -82,6 +82,25 @@ namespace PasswordStorer.Tests
             return texts;
         }
 
+        /// <summary>The sign-in window, shown, with the name and password typed in.</summary>
+        public static Form1 SignInWindow(string name = null, string pass = null)
+        {
+            var form = new Form1();
+            form.Show();
+            Get<TextBox>(form, "txtUsername").Text = name;
+            Get<TextBox>(form, "txtPassword").Text = pass;
+            return form;
+        }
+
+        /// <summary>Whether signing in with this pair opens the vault.</summary>
+        public static bool OpensVault(string name, string pass)
+        {
+            bool opened = false;
+            using (var form = SignInWindow(name, pass))
+                Run(form.SignIn, Dialog<frmPasswords>(vault => opened = true));
+            return opened;
+        }
+
         public static Action<Form> Dialog<T>(Action<T> check) where T : Form
         {
             return form => check(Assert.IsType<T>(form));

@@ -230,29 +230,16 @@ namespace PasswordStorer.Tests
             Ui.Get<TextBox>(settings, "tb_Username2").Text = "a hint";
             Assert.Equal(new[] { "Successfully changed account Settings" }, Ui.Run(settings.Change));
             Assert.True(settings.IsDisposed);
-            using (var signIn = new Form1())
-            {
-                signIn.Show();
-                Ui.Get<TextBox>(signIn, "txtUsername").Text = "name";
-                Ui.Get<TextBox>(signIn, "txtPassword").Text = "pass";
-                Assert.Equal(new[] { "Wrong Username Or Password!" }, Ui.Run(signIn.SignIn));
-                Ui.Get<TextBox>(signIn, "txtUsername").Text = "renamed";
-                Ui.Get<TextBox>(signIn, "txtPassword").Text = "newpass";
-                bool opened = false;
-                Ui.Run(signIn.SignIn, Ui.Dialog<frmPasswords>(v => opened = true));
-                Assert.True(opened);
-            }
+            Assert.False(Ui.OpensVault("name", "pass"));
+            Assert.True(Ui.OpensVault("renamed", "newpass"));
         }
 
         [Fact]
         public void CloseReturnsToTheSignInWindow()
         {
             Ui.Account();
-            using (var signIn = new Form1())
+            using (var signIn = Ui.SignInWindow("name", "pass"))
             {
-                signIn.Show();
-                Ui.Get<TextBox>(signIn, "txtUsername").Text = "name";
-                Ui.Get<TextBox>(signIn, "txtPassword").Text = "pass";
                 frmPasswords closed = null;
                 var texts = Ui.Run(signIn.SignIn, Ui.Dialog<frmPasswords>(v => { Ui.Get<Button>(v, "buttonClose").PerformClick(); closed = v; }));
                 Assert.Empty(texts);
