@@ -75,27 +75,27 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Only the first empty field is reported and focused; nothing is saved until all four are
-		/// non-empty.
+		/// Only the first empty or blank field is reported and focused; nothing is saved until all
+		/// four are filled.
 		/// </summary>
 		public void Change()
 		{
-			if (string.IsNullOrEmpty(tb_Name.Text))
+			if (string.IsNullOrWhiteSpace(tb_Name.Text))
 			{
 				DialogResult result1 = MessageBox.Show("Please enter a valid Name", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Name.Focus();
 			}
-			else if (string.IsNullOrEmpty(tb_password.Text))
+			else if (string.IsNullOrWhiteSpace(tb_password.Text))
 			{
 				DialogResult result2 = MessageBox.Show("Please enter a valid Password", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_password.Focus();
 			}
-			else if (string.IsNullOrEmpty(tb_Username.Text))
+			else if (string.IsNullOrWhiteSpace(tb_Username.Text))
 			{
 				DialogResult result3 = MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Username.Focus();
 			}
-			else if (string.IsNullOrEmpty(tb_Username2.Text))
+			else if (string.IsNullOrWhiteSpace(tb_Username2.Text))
 			{
 				DialogResult result4 = MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Username2.Focus();
@@ -105,9 +105,9 @@ namespace PasswordStorer
 			{
 				try
 				{
-					// The chosen file is loaded again before saving; if it fails, the user decides
-					// whether to save without a picture.
-					pic_pic.Load(ofd_DP.FileName);
+					// The stored picture, picked now or before, is loaded again before saving; if it
+					// fails, the user decides whether to save without a picture.
+					pic_pic.Load(PasswordStorer.Properties.Settings.Default.TextSetting21);
 					CHangeAlpha();
 				}
 				catch
@@ -138,8 +138,7 @@ namespace PasswordStorer
 			PasswordStorer.Properties.Settings.Default.TextSetting03 = Blank;
 			PasswordStorer.Properties.Settings.Default.TextSetting04 = Blank;
 			PasswordStorer.Properties.Settings.Default.Save();
-			// Each value is trimmed before encryption, but Change checked the untrimmed text, so
-			// an entry of only spaces passes validation and is saved as an encrypted empty string.
+			// Each value is trimmed before encryption; Change has refused entries of only spaces.
 			var Name = tb_Name.Text.Trim();
 			var name = CryptoHelper.Encrypt(Name, true);
 			var Password = tb_password.Text.Trim();

@@ -37,10 +37,11 @@ namespace PasswordStorer
 
         private void button80_Click(object sender, EventArgs e)
         {
-            // Each click replaces the synthesizer with a new instance, including the one created
-            // on load.
+            // Each click disposes the synthesizer, including the one created on load, and makes
+            // a new one, which Cancel disposes.
+            this.synthesizer.Dispose();
             this.synthesizer = new SpeechSynthesizer();
-            this.ExitOnEscape = false;
+            this.ExitOnEscape = true;
             // SpeakAsync returns at once, so the dialog stays responsive while the phrase plays.
             Prompt p = this.synthesizer.SpeakAsync("Color changed");
         }
@@ -48,6 +49,7 @@ namespace PasswordStorer
         private void frmLicense_Load(object sender, EventArgs e)
         {
             this.synthesizer = new SpeechSynthesizer();
+            this.ExitOnEscape = true;
             // Each colour group is applied only when its flag is set; otherwise the designer
             // colours remain.
             if (PasswordStorer.Properties.Settings.Default.Background)

@@ -58,14 +58,15 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// Checks the user name, password, confirmation and hint in that order. The first empty
-        /// field gets a message and the focus, and nothing is saved. Only when all four are filled
+        /// Checks the user name, password, confirmation and hint in that order. The first empty or
+        /// blank field, or a confirmation that differs from the password, gets a message and the
+        /// focus, and nothing is saved. Only when all four are filled and the confirmation matches
         /// does it check the picture and create the account.
         /// </summary>
         public void SignUpBeta()
         {
             // Checking to see if you have something in the fields
-            if (string.IsNullOrEmpty((this.txtUserName.Text)))
+            if (string.IsNullOrWhiteSpace((this.txtUserName.Text)))
             {
 
                 // User has left the username textbox empty, prompt him to enter in a username
@@ -73,13 +74,13 @@ namespace PasswordStorer
                 bool temp3 = this.txtUserName.Focus();
             }
 
-            else if (string.IsNullOrEmpty((this.txtPassword.Text)))
+            else if (string.IsNullOrWhiteSpace((this.txtPassword.Text)))
             {
                 // User has left the password textbox empty, prompt him to enter in a password
                 DialogResult result = MessageBox.Show("Please Enter a Password", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 bool temp = this.txtPassword.Focus();
             }
-            else if (string.IsNullOrEmpty((this.txtConfirm.Text)))
+            else if (string.IsNullOrWhiteSpace((this.txtConfirm.Text)))
             {
                 // User has left the confirm textbox empty, prompt him to enter a password confirmation
 
@@ -87,7 +88,13 @@ namespace PasswordStorer
                 bool temp2 = this.txtConfirm.Focus();
 
             }
-            else if (string.IsNullOrEmpty((this.txtHi.Text)))
+            else if (!StringEqualsHelper.Equals(this.txtPassword.Text, this.txtConfirm.Text))
+            {
+                // The confirmation differs from the password, prompt him to type it again
+                DialogResult result5 = MessageBox.Show("Passwords do not match", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                bool temp5 = this.txtConfirm.Focus();
+            }
+            else if (string.IsNullOrWhiteSpace((this.txtHi.Text)))
             {
                 // User has left the hint textbox empty, prompt him to enter a hint for the program
 

@@ -51,6 +51,18 @@ namespace PasswordStorer.Tests
         }
 
         [Fact]
+        public void AConfirmationThatDiffersIsRefused()
+        {
+            Ui.Account();
+            using (var form = Open("new", "secret", "secrets", "hint"))
+            {
+                Assert.Equal(new[] { "Passwords do not match" }, Ui.Run(form.SignUpBeta));
+                Assert.True(Ui.Get<TextBox>(form, "txtConfirm").Focused);
+                Assert.Equal("name", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
+            }
+        }
+
+        [Fact]
         public void WithoutAValidPictureItAsksFirst()
         {
             Ui.Account();

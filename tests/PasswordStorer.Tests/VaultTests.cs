@@ -232,6 +232,15 @@ namespace PasswordStorer.Tests
             Assert.True(settings.IsDisposed);
             Assert.False(Ui.OpensVault("name", "pass"));
             Assert.True(Ui.OpensVault("renamed", "newpass"));
+            // Saving again without picking a picture keeps the stored one.
+            using (var again = new frmAccountSettings())
+            {
+                again.Show();
+                foreach (var box in new[] { "tb_Name", "tb_password", "tb_Username", "tb_Username2" })
+                    Ui.Get<TextBox>(again, box).Text = "x";
+                Assert.Equal(new[] { "Successfully changed account Settings" }, Ui.Run(again.Change));
+            }
+            Assert.Equal(picture, Settings.Default.TextSetting21);
         }
 
         [Fact]
