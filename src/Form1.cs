@@ -56,10 +56,10 @@ namespace PasswordStorer
              string username = CryptoHelper.Decrypt(AccountUsername, true);
              String AccountPassword = Properties.Settings.Default.TextSetting02.Trim();
              string password = CryptoHelper.Decrypt(AccountPassword, true);
-              if (StringEqualsHelper.Equals(txtUsername.Text,username))
+              if (string.Equals(txtUsername.Text,username))
               {
               
-               if (StringEqualsHelper.Equals(txtPassword.Text, password))
+               if (string.Equals(txtPassword.Text, password))
                 {
                   using (frmPasswords F = new frmPasswords())
                     { 
@@ -350,7 +350,7 @@ namespace PasswordStorer
         {
             txtUsername.Text = "";
             txtPassword.Text = "";
-            if (StringEqualsHelper.Equals(Properties.Settings.Default.TextSetting01, "") == true)
+            if (string.Equals(Properties.Settings.Default.TextSetting01, "") == true)
             {
                 using (frmNewAccount CreateNew = new frmNewAccount())
                 {

@@ -29,7 +29,7 @@ namespace PasswordStorer
             string pass = Properties.Settings.Default.TextSetting02;
             // The stored value is decrypted and compared as plain text with what was typed.
             string original = CryptoHelper.Decrypt(pass, true);
-            if (StringEqualsHelper.Equals(txtEnterPass.Text, original))
+            if (string.Equals(txtEnterPass.Text, original))
             {
                 using (frmAccountSettings frm = new frmAccountSettings())
                 {

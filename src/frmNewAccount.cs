@@ -88,7 +88,7 @@ namespace PasswordStorer
                 bool temp2 = this.txtConfirm.Focus();
 
             }
-            else if (!StringEqualsHelper.Equals(this.txtPassword.Text, this.txtConfirm.Text))
+            else if (!string.Equals(this.txtPassword.Text, this.txtConfirm.Text))
             {
                 // The confirmation differs from the password, prompt him to type it again
                 DialogResult result5 = MessageBox.Show("Passwords do not match", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -317,7 +317,7 @@ namespace PasswordStorer
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(System.Type.GetTypeFromHandle(ResourceLoader.GetTypeHandle()));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewAccount));
             this.GB_Display = new System.Windows.Forms.GroupBox();
             this.picAccount = new System.Windows.Forms.PictureBox();
             this.btnGiveUp = new System.Windows.Forms.Button();
@@ -554,7 +554,7 @@ namespace PasswordStorer
             this.Controls.Add(this.GB_Login);
             this.Controls.Add(this.GB_Display);
             this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)NumericConstants.GetInt(4284);
-            this.Icon = IconResources.ToIcon(resources.GetObject(StringConstants.Get(2590)));
+            this.Icon = (Icon)resources.GetObject(StringConstants.Get(2590));
             this.MaximizeBox = NumericConstants.GetInt(4288) != 0;
             this.Name = StringConstants.Get(7618);
             this.ShowInTaskbar = NumericConstants.GetInt(4292) != 0;
@@ -586,6 +586,6 @@ namespace PasswordStorer
         private System.Windows.Forms.Label lblPicture;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.Button btnShowPass;
-        private System.ComponentModel.IContainer components = ContainerHolder.Value;
+        private System.ComponentModel.IContainer components = null;
     }
 }

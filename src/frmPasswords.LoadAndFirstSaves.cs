@@ -114,7 +114,7 @@ namespace PasswordStorer
             // The Boolean argument comes from comparing a looked-up number with zero. The same
             // pattern is used for every Encrypt and Decrypt call in this file.
             string pass2 = CryptoHelper.Decrypt(pass1, NumericConstants.Get(4312) != 0);
-            labelSearch.Text = StringConcatHelper.Concat(pass2, StringConstants.Get(7645));
+            labelSearch.Text = string.Concat(pass2, StringConstants.Get(7645));
 
             // IsNullOrEmpty is mapped to 1 for a null or empty setting and 0 otherwise. The block
             // runs only when that number equals the looked-up constant. Each setting below uses

@@ -8,7 +8,7 @@ namespace PasswordStorer
 {
 	public class frmnew2 : Form
 	{
-		private System.ComponentModel.IContainer components = ContainerHolder.Value;
+		private System.ComponentModel.IContainer components = null;
 		
         public frmnew2()
 		{

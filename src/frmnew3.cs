@@ -8,7 +8,7 @@ namespace PasswordStorer
 {
     public class frmnew3 : Form
     {
-        private System.ComponentModel.IContainer components = ContainerHolder.Value;
+        private System.ComponentModel.IContainer components = null;
 
         public frmnew3()
         {

@@ -91,8 +91,5 @@ namespace App.Security {
         public static int GetInt32(int id) {
             return Get(id);
         }
-        public static int cd6cc63ef47084e05f7a5723bd1b6fb22(int id) {
-            return Get(id);
-        }
     }
 }
