@@ -20,7 +20,7 @@ namespace PasswordStorer
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.Message, "Warning!");
+                MessageBox.Show(ex.Message, "Warning!");
                 Application.Exit();
             }
         }
@@ -32,18 +32,18 @@ namespace PasswordStorer
         {
             if (String.IsNullOrEmpty(Properties.Settings.Default.TextSetting01))
             {
-                DialogResult Result = MessageBox.Show("No Accounts Available! Please Click On The Link Below To Create New Account.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("No Accounts Available! Please Click On The Link Below To Create New Account.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtUsername.Focus();
             }
             else if (String.IsNullOrEmpty(txtUsername.Text))
             {
-                DialogResult Result = MessageBox.Show("Please Enter Account Username.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Please Enter Account Username.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtUsername.Focus();
 
             }
             else if (String.IsNullOrEmpty(txtPassword.Text))
             {
-                DialogResult Result = MessageBox.Show("Please Enter Account Password.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Please Enter Account Password.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPassword.Focus();
             }
             else
@@ -63,20 +63,20 @@ namespace PasswordStorer
                 {
                   using (frmPasswords F = new frmPasswords())
                     { 
-                        DialogResult h = F.ShowDialog();
+                        F.ShowDialog();
                         txtPassword.Text = "";
                     }
  }
  else
  {
- DialogResult Result = MessageBox.Show("Wrong Username Or Password!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+ MessageBox.Show("Wrong Username Or Password!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
  txtPassword.Focus();
  return;
  }
              }
                else
                {
-               DialogResult Result = MessageBox.Show("Wrong Username Or Password!","Warning!",MessageBoxButtons.OK,MessageBoxIcon.Warning);
+               MessageBox.Show("Wrong Username Or Password!","Warning!",MessageBoxButtons.OK,MessageBoxIcon.Warning);
  txtUsername.Focus();
                return;
                }
@@ -85,7 +85,7 @@ namespace PasswordStorer
             }
  catch(Exception ex)
  {
- DialogResult Result = MessageBox.Show(ex.Message);
+ MessageBox.Show(ex.Message);
  }
             
         }
@@ -123,7 +123,7 @@ namespace PasswordStorer
                 }
                 else
                 {
-                    DialogResult Result = MessageBox.Show("Invalid Image Path.The Image Source Does Exist!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("Invalid Image Path.The Image Source Does Exist!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             
@@ -145,7 +145,7 @@ namespace PasswordStorer
                 frmForgotPassword F = new frmForgotPassword();
            try
            {
-                DialogResult Result = F.ShowDialog();
+                F.ShowDialog();
            }
            finally
            {
@@ -163,7 +163,7 @@ namespace PasswordStorer
         {
             if (String.IsNullOrEmpty(Properties.Settings.Default.TextSetting01))
             {
-                DialogResult Result = MessageBox.Show("No Accounts Available!","Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("No Accounts Available!","Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             else
@@ -196,7 +196,7 @@ namespace PasswordStorer
                     txtUsername.Text = "";
                     txtPassword.Text = "";
                     pictureBox1.Image = ImageResources.profile;
-                    DialogResult Result = MessageBox.Show("All Accounts Removed!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("All Accounts Removed!", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
                 else
@@ -235,7 +235,7 @@ namespace PasswordStorer
             frmLicense F = new frmLicense();
             try
             {
-                DialogResult Result = F.ShowDialog();
+                F.ShowDialog();
             }
             finally
             {
@@ -248,7 +248,7 @@ namespace PasswordStorer
             frmAbout F = new frmAbout();
             try
             {
-                DialogResult Result = F.ShowDialog();
+                F.ShowDialog();
             }
             finally
             {
@@ -261,7 +261,7 @@ namespace PasswordStorer
             frmContributors F = new frmContributors();
             try
             {
-                DialogResult Result = F.ShowDialog();
+                F.ShowDialog();
             }
             finally
             {
@@ -274,7 +274,7 @@ namespace PasswordStorer
             frmUserGuide F = new frmUserGuide();
             try
             {
-                DialogResult Result = F.ShowDialog();
+                F.ShowDialog();
             }
             finally
             {
@@ -354,7 +354,7 @@ namespace PasswordStorer
             {
                 using (frmNewAccount CreateNew = new frmNewAccount())
                 {
-                    DialogResult Result = CreateNew.ShowDialog();
+                    CreateNew.ShowDialog();
                 }
             }
             else
@@ -363,7 +363,7 @@ namespace PasswordStorer
                 {
                     using (frmNewAccount CreateNew = new frmNewAccount())
                     {
-                        DialogResult Result = CreateNew.ShowDialog();
+                        CreateNew.ShowDialog();
                     }
                 }
                 else

@@ -71,7 +71,7 @@ namespace PasswordStorer
 				pic_pic.Image = ImageResources.AccountPic;
 				PasswordStorer.Properties.Settings.Default.TextSetting21 = "";
 				PasswordStorer.Properties.Settings.Default.Save();
-				DialogResult res = MessageBox.Show("There's a slight problem with the picture that you chose!");
+				MessageBox.Show("There's a slight problem with the picture that you chose!");
 			}
 		}
 		/// <summary>
@@ -82,22 +82,22 @@ namespace PasswordStorer
 		{
 			if (string.IsNullOrWhiteSpace(tb_Name.Text))
 			{
-				DialogResult result1 = MessageBox.Show("Please enter a valid Name", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Please enter a valid Name", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Name.Focus();
 			}
 			else if (string.IsNullOrWhiteSpace(tb_password.Text))
 			{
-				DialogResult result2 = MessageBox.Show("Please enter a valid Password", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Please enter a valid Password", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_password.Focus();
 			}
 			else if (string.IsNullOrWhiteSpace(tb_Username.Text))
 			{
-				DialogResult result3 = MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Username.Focus();
 			}
 			else if (string.IsNullOrWhiteSpace(tb_Username2.Text))
 			{
-				DialogResult result4 = MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("Please enter a valid Username", "Invalid", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				tb_Username2.Focus();
 
 			}
@@ -155,7 +155,7 @@ namespace PasswordStorer
 			PasswordStorer.Properties.Settings.Default.TextSetting04 = username2;
 			PasswordStorer.Properties.Settings.Default.Save();
 
-			DialogResult result = MessageBox.Show("Successfully changed account Settings","Success",MessageBoxButtons.OK,MessageBoxIcon.Information);
+			MessageBox.Show("Successfully changed account Settings","Success",MessageBoxButtons.OK,MessageBoxIcon.Information);
 			
 			Close();
 		}

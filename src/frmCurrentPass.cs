@@ -35,13 +35,13 @@ namespace PasswordStorer
                 {
                     // ShowDialog blocks until account settings is dismissed, so this form closes
                     // only afterwards.
-                    DialogResult result = frm.ShowDialog();
+                    frm.ShowDialog();
                     Close();
                 }
             }
             else
             {
-                DialogResult results = MessageBox.Show("Incorrect Password", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Incorrect Password", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 Close();
             }
         }

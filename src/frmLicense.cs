@@ -43,7 +43,7 @@ namespace PasswordStorer
             this.synthesizer = new SpeechSynthesizer();
             this.ExitOnEscape = true;
             // SpeakAsync returns at once, so the dialog stays responsive while the phrase plays.
-            Prompt p = this.synthesizer.SpeakAsync("Color changed");
+            this.synthesizer.SpeakAsync("Color changed");
         }
 
         private void frmLicense_Load(object sender, EventArgs e)

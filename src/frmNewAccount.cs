@@ -70,36 +70,36 @@ namespace PasswordStorer
             {
 
                 // User has left the username textbox empty, prompt him to enter in a username
-                DialogResult result3 = MessageBox.Show("Please Enter a Username", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                bool temp3 = this.txtUserName.Focus();
+                MessageBox.Show("Please Enter a Username", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txtUserName.Focus();
             }
 
             else if (string.IsNullOrWhiteSpace((this.txtPassword.Text)))
             {
                 // User has left the password textbox empty, prompt him to enter in a password
-                DialogResult result = MessageBox.Show("Please Enter a Password", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                bool temp = this.txtPassword.Focus();
+                MessageBox.Show("Please Enter a Password", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txtPassword.Focus();
             }
             else if (string.IsNullOrWhiteSpace((this.txtConfirm.Text)))
             {
                 // User has left the confirm textbox empty, prompt him to enter a password confirmation
 
-                DialogResult result2 = MessageBox.Show("Please Confirm your Password", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                bool temp2 = this.txtConfirm.Focus();
+                MessageBox.Show("Please Confirm your Password", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txtConfirm.Focus();
 
             }
             else if (!string.Equals(this.txtPassword.Text, this.txtConfirm.Text))
             {
                 // The confirmation differs from the password, prompt him to type it again
-                DialogResult result5 = MessageBox.Show("Passwords do not match", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                bool temp5 = this.txtConfirm.Focus();
+                MessageBox.Show("Passwords do not match", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txtConfirm.Focus();
             }
             else if (string.IsNullOrWhiteSpace((this.txtHi.Text)))
             {
                 // User has left the hint textbox empty, prompt him to enter a hint for the program
 
-                DialogResult result4 = MessageBox.Show("Please have a hint", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                bool temp4 = this.txtHi.Focus();
+                MessageBox.Show("Please have a hint", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.txtHi.Focus();
 
             }
             else
@@ -130,7 +130,7 @@ namespace PasswordStorer
                     {
                         // btnGiveUp is wired to btnBrowse_Click, so focus lands on the picture
                         // browse button.
-                        bool temp3 = this.btnGiveUp.Focus();
+                        this.btnGiveUp.Focus();
                         return;
                     }
 
@@ -191,7 +191,7 @@ namespace PasswordStorer
             Properties.Settings.Default.TextSetting04 = ePassHi;
             Properties.Settings.Default.Save();
 
-            DialogResult result = MessageBox.Show("Account Created", "Create Account", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Account Created", "Create Account", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();
         }
 
@@ -219,10 +219,10 @@ namespace PasswordStorer
             {
                 // If the picture fails to load, the bundled default image is restored and the
                 // stored path is cleared. Cancelling the dialog changes nothing.
-                picAccount.Image = (Image)ImageResources.AccountPic;
+                picAccount.Image = ImageResources.AccountPic;
                 Properties.Settings.Default.TextSetting21 = "";
                 Properties.Settings.Default.Save();
-                DialogResult result = MessageBox.Show("Invalid Image Selected");
+                MessageBox.Show("Invalid Image Selected");
             }
         }
 
@@ -232,7 +232,7 @@ namespace PasswordStorer
             // in any of these fields runs the full sign-up check.
             if (e.KeyCode == (Keys.Down))
             {
-                bool temp = this.txtPassword.Focus();
+                this.txtPassword.Focus();
             }
             if (e.KeyCode == (Keys.Enter))
             {
@@ -244,12 +244,12 @@ namespace PasswordStorer
         {
             if (e.KeyCode == (Keys.Down))
             {
-                bool temp3 = this.txtConfirm.Focus();
+                this.txtConfirm.Focus();
             }
 
             if (e.KeyCode == (Keys.Up))
             {
-                bool temp4 = this.txtUserName.Focus();
+                this.txtUserName.Focus();
             }
             if (e.KeyCode == (Keys.Enter))
             {
@@ -261,12 +261,12 @@ namespace PasswordStorer
         {
             if (e.KeyCode == (Keys.Down))
             {
-                bool temp5 = this.txtHi.Focus();
+                this.txtHi.Focus();
             }
 
             if (e.KeyCode == (Keys.Up))
             {
-                bool temp6 = this.txtPassword.Focus();
+                this.txtPassword.Focus();
             }
             if (e.KeyCode == (Keys.Enter))
             {
@@ -278,7 +278,7 @@ namespace PasswordStorer
         {
             if (e.KeyCode == (Keys.Up))
             {
-                bool temp = this.txtConfirm.Focus();
+                this.txtConfirm.Focus();
             }
             if (e.KeyCode == (Keys.Enter))
             {

@@ -30,7 +30,7 @@ namespace PasswordStorer
 				// Save runs before the message box, so "Settings Saved" appears only after Save
 				// returns. An exception from Save skips the confirmation.
 				PasswordStorer.Properties.Settings.Default.Save();
-				DialogResult dialogResult = MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace PasswordStorer
 				string text = this.passwordBox8.Text.Trim();
 				PasswordStorer.Properties.Settings.Default.TextSetting18 = CryptoHelper.Encrypt(text, true);
 				PasswordStorer.Properties.Settings.Default.Save();
-				DialogResult dialogResult = MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace PasswordStorer
 				string text = this.firstEntryBox.Text.Trim();
 				PasswordStorer.Properties.Settings.Default.TextSetting19 = CryptoHelper.Encrypt(text, true);
 				PasswordStorer.Properties.Settings.Default.Save();
-				DialogResult dialogResult = MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace PasswordStorer
 				string text = this.passwordBox10.Text.Trim();
 				PasswordStorer.Properties.Settings.Default.TextSetting20 = CryptoHelper.Encrypt(text, true);
 				PasswordStorer.Properties.Settings.Default.Save();
-				DialogResult dialogResult = MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 

@@ -271,7 +271,7 @@ namespace PasswordStorer
             // The message box is shown only after Save returns, so the confirmation follows the
             // write. All four save handlers use the same message text and caption. The button and
             // icon kinds are cast from looked-up numbers.
-            DialogResult buttonClicked = MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4456), (MessageBoxIcon)NumericConstants.Get(4460));
+            MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4456), (MessageBoxIcon)NumericConstants.Get(4460));
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace PasswordStorer
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4464) != 0);
             Settings.Default.TextSetting06 = encryptedText;
             Settings.Default.Save();
-            DialogResult buttonClicked = MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4468), (MessageBoxIcon)NumericConstants.Get(4472));
+            MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4468), (MessageBoxIcon)NumericConstants.Get(4472));
         }
 
         /// <summary>
@@ -295,7 +295,7 @@ namespace PasswordStorer
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4476) != 0);
             Settings.Default.TextSetting07 = encryptedText;
             Settings.Default.Save();
-            DialogResult buttonClicked = MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4480), (MessageBoxIcon)NumericConstants.Get(4484));
+            MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4480), (MessageBoxIcon)NumericConstants.Get(4484));
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace PasswordStorer
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4488) != 0);
             Settings.Default.TextSetting08 = encryptedText;
             Settings.Default.Save();
-            DialogResult buttonClicked = MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4492), (MessageBoxIcon)NumericConstants.Get(4496));
+            MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons)NumericConstants.Get(4492), (MessageBoxIcon)NumericConstants.Get(4496));
         }
     }
 }

@@ -71,7 +71,7 @@ namespace PasswordStorer
 			// if the dialog throws.
 			try
 			{
-				DialogResult dialogResult = frmsavedall.ShowDialog();
+				frmsavedall.ShowDialog();
 			}
 			finally
 			{
@@ -89,7 +89,7 @@ namespace PasswordStorer
 			frmnew1 frmnew = new frmnew1();
 			try
 			{
-				DialogResult dialogResult = frmnew.ShowDialog();
+				frmnew.ShowDialog();
 			}
 			finally
 			{
@@ -104,7 +104,7 @@ namespace PasswordStorer
 			frmnew2 frmnew = new frmnew2();
 			try
 			{
-				DialogResult dialogResult = frmnew.ShowDialog();
+				frmnew.ShowDialog();
 			}
 			finally
 			{
@@ -119,7 +119,7 @@ namespace PasswordStorer
 			frmnew3 frmnew = new frmnew3();
 			try
 			{
-				DialogResult dialogResult = frmnew.ShowDialog();
+				frmnew.ShowDialog();
 			}
 			finally
 			{
@@ -141,7 +141,7 @@ namespace PasswordStorer
 			{
 				// The Focus result is ignored. If the target cannot take focus, focus stays in
 				// this box.
-				bool flag = this.passwordBox122.Focus();
+				this.passwordBox122.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4792))
 			{
@@ -152,7 +152,7 @@ namespace PasswordStorer
 				// not only TextSetting05.
 				Properties.Settings.Default.Save();
 				// The box is modal, so this handler does not return until the user closes it.
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4800), (MessageBoxIcon) NumericConstants.Get(4804));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4800), (MessageBoxIcon) NumericConstants.Get(4804));
 			}
 		}
 		/// <summary>
@@ -165,11 +165,11 @@ namespace PasswordStorer
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4808))
 			{
-				bool flag = this.passwordBox13.Focus();
+				this.passwordBox13.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4812))
 			{
-				bool flag2 = this.passwordBox15.Focus();
+				this.passwordBox15.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4816))
 			{
@@ -178,18 +178,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4820) != 0);
 				Properties.Settings.Default.TextSetting06 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4824), (MessageBoxIcon) NumericConstants.Get(4828));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4824), (MessageBoxIcon) NumericConstants.Get(4828));
 			}
 		}
 		private void PasswordBox3KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4832))
 			{
-				bool flag = this.passwordBox14.Focus();
+				this.passwordBox14.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4836))
 			{
-				bool flag3 = this.passwordBox122.Focus();
+				this.passwordBox122.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4840))
 			{
@@ -197,18 +197,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4844) != 0);
 				Properties.Settings.Default.TextSetting07 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4848), (MessageBoxIcon) NumericConstants.Get(4852));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4848), (MessageBoxIcon) NumericConstants.Get(4852));
 			}
 		}
 		private void PasswordBox4KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4856))
 			{
-				bool flag = this.passwordBox1.Focus();
+				this.passwordBox1.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4860))
 			{
-				bool flag3 = this.passwordBox13.Focus();
+				this.passwordBox13.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4864))
 			{
@@ -216,18 +216,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4868) != 0);
 				Properties.Settings.Default.TextSetting08 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4872), (MessageBoxIcon) NumericConstants.Get(4876));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4872), (MessageBoxIcon) NumericConstants.Get(4876));
 			}
 		}
 		private void PasswordBox5KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4880))
 			{
-				bool flag = this.passwordBox2.Focus();
+				this.passwordBox2.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4884))
 			{
-				bool flag3 = this.passwordBox14.Focus();
+				this.passwordBox14.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4888))
 			{
@@ -236,18 +236,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4892) != 0);
 				Properties.Settings.Default.TextSetting09 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4896), (MessageBoxIcon) NumericConstants.Get(4900));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4896), (MessageBoxIcon) NumericConstants.Get(4900));
 			}
 		}
 		private void PasswordBox6KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4904))
 			{
-				bool flag = this.passwordBox102.Focus();
+				this.passwordBox102.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4908))
 			{
-				bool flag3 = this.passwordBox1.Focus();
+				this.passwordBox1.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4912))
 			{
@@ -255,7 +255,7 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4916) != 0);
 				Properties.Settings.Default.TextSetting10 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4920), (MessageBoxIcon) NumericConstants.Get(4924));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4920), (MessageBoxIcon) NumericConstants.Get(4924));
 			}
 		}
 		/// <summary>
@@ -265,11 +265,11 @@ namespace PasswordStorer
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4928))
 			{
-				bool flag = this.passwordBox11.Focus();
+				this.passwordBox11.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4932))
 			{
-				bool flag3 = this.passwordBox2.Focus();
+				this.passwordBox2.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4936))
 			{
@@ -277,18 +277,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4940) != 0);
 				Properties.Settings.Default.TextSetting11 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4944), (MessageBoxIcon) NumericConstants.Get(4948));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4944), (MessageBoxIcon) NumericConstants.Get(4948));
 			}
 		}
 		private void PasswordBox11KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4952))
 			{
-				bool flag = this.passwordBox12.Focus();
+				this.passwordBox12.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4956))
 			{
-				bool flag3 = this.passwordBox102.Focus();
+				this.passwordBox102.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4960))
 			{
@@ -296,18 +296,18 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4964) != 0);
 				Properties.Settings.Default.TextSetting12 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4968), (MessageBoxIcon) NumericConstants.Get(4972));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4968), (MessageBoxIcon) NumericConstants.Get(4972));
 			}
 		}
 		private void PasswordBox12KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4976))
 			{
-				bool flag = this.fourthEntryBox.Focus();
+				this.fourthEntryBox.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4980))
 			{
-				bool flag3 = this.passwordBox11.Focus();
+				this.passwordBox11.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4984))
 			{
@@ -315,7 +315,7 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4988) != 0);
 				Properties.Settings.Default.TextSetting13 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4992), (MessageBoxIcon) NumericConstants.Get(4996));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4992), (MessageBoxIcon) NumericConstants.Get(4996));
 			}
 		}
 		/// <summary>
@@ -326,11 +326,11 @@ namespace PasswordStorer
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(5000))
 			{
-				bool flag = this.fifthEntryBox.Focus();
+				this.fifthEntryBox.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(5004))
 			{
-				bool flag3 = this.passwordBox12.Focus();
+				this.passwordBox12.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(5008))
 			{
@@ -338,7 +338,7 @@ namespace PasswordStorer
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(5012) != 0);
 				Properties.Settings.Default.TextSetting14 = value;
 				Properties.Settings.Default.Save();
-				DialogResult dialogResult = System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(5016), (MessageBoxIcon) NumericConstants.Get(5020));
+				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(5016), (MessageBoxIcon) NumericConstants.Get(5020));
 			}
 		}
 	}

@@ -34,7 +34,7 @@ namespace PasswordStorer
             // InvalidEnumArgumentException for a value outside those enums.
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4504), (MessageBoxIcon) NumericConstants.GetInt(4508));
         }
 
@@ -52,7 +52,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting10 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4516), (MessageBoxIcon) NumericConstants.GetInt(4520));
         }
 
@@ -70,7 +70,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting11 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4528), (MessageBoxIcon) NumericConstants.GetInt(4532));
         }
 
@@ -88,7 +88,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting12 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4540), (MessageBoxIcon) NumericConstants.GetInt(4544));
         }
 
@@ -106,7 +106,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting13 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4552), (MessageBoxIcon) NumericConstants.GetInt(4556));
         }
 
@@ -124,7 +124,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting14 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4564), (MessageBoxIcon) NumericConstants.GetInt(4568));
         }
 
@@ -142,7 +142,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting22 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4576), (MessageBoxIcon) NumericConstants.GetInt(4580));
         }
 
@@ -160,7 +160,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting18 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4588), (MessageBoxIcon) NumericConstants.GetInt(4592));
         }
 
@@ -178,7 +178,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting19 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4600), (MessageBoxIcon) NumericConstants.GetInt(4604));
         }
 
@@ -196,7 +196,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.TextSetting20 = b;
             PasswordStorer.Properties.Settings.Default.Save();
             //Display confirmation dialog
-            var result = MessageBox.Show(StringConstants.GetString(7650),
+            MessageBox.Show(StringConstants.GetString(7650),
                 StringConstants.GetString(6916), (MessageBoxButtons) NumericConstants.GetInt(4612), (MessageBoxIcon) NumericConstants.GetInt(4616));
         }
 

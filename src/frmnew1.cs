@@ -28,7 +28,7 @@ namespace PasswordStorer
             // Writes the settings to disk; without it the new value is held only in memory for
             // this run.
             PasswordStorer.Properties.Settings.Default.Save();
-            DialogResult dr = MessageBox.Show("Done!", "Rename", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show("Done!", "Rename", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
         }
 
@@ -39,9 +39,8 @@ namespace PasswordStorer
 
         private void textBox1_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
-            int key = (int)e.KeyCode;
-            // Key code 13 is Enter, so pressing Enter in the box saves just like the Done button.
-            if (key == 13)
+            // Pressing Enter in the box saves just like the Done button.
+            if (e.KeyCode == Keys.Enter)
             {
                 Rename1();
             }

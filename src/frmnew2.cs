@@ -36,7 +36,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.Save();
 
             // display message and close form
-            DialogResult messageuser2 = MessageBox.Show(StringConstants.GetString(6795), StringConstants.GetString(6916), ((MessageBoxButtons)NumericConstants.GetInt32(3172)), ((MessageBoxIcon)NumericConstants.GetInt32(3176)));
+            MessageBox.Show(StringConstants.GetString(6795), StringConstants.GetString(6916), ((MessageBoxButtons)NumericConstants.GetInt32(3172)), ((MessageBoxIcon)NumericConstants.GetInt32(3176)));
  
             // MessageBox.Show blocks, so this runs only after the message is dismissed.
             this.Close();     
@@ -105,7 +105,7 @@ namespace PasswordStorer
 			this.SuspendLayout();
 			
 			this.lblInfo.AutoSize = ((NumericConstants.GetInt32(3188) != 0));
-			this.lblInfo.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3192)));
+			this.lblInfo.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3192));
 			this.lblInfo.ForeColor = System.Drawing.Color.Red;
 			this.lblInfo.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3196))), ((NumericConstants.GetInt32(3200))));
             this.lblInfo.Name = StringConstants.GetString(2090);
@@ -115,7 +115,7 @@ namespace PasswordStorer
 			
             this.btnRename.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnRename.FlatStyle = ((System.Windows.Forms.FlatStyle)NumericConstants.GetInt32(3216));
-            this.btnRename.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3220)), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3224)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3228)), (((byte)NumericConstants.GetInt32(3232))));
+            this.btnRename.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3220), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3224)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3228)), (((byte)NumericConstants.GetInt32(3232))));
 			this.btnRename.ForeColor = System.Drawing.Color.DimGray;
 			this.btnRename.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3236))), ((NumericConstants.GetInt32(3240))));
             this.btnRename.Name = StringConstants.GetString(7099);
@@ -124,7 +124,7 @@ namespace PasswordStorer
 			this.btnRename.Text = StringConstants.GetString(6975);
 			this.btnRename.UseVisualStyleBackColor = ((NumericConstants.GetInt32(3256) != 0));
 			this.btnRename.Click += this.btnRename_Click;
-			this.txtName.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3260)), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3264)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3268)), (((byte)NumericConstants.GetInt32(3272))));
+			this.txtName.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3260), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3264)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3268)), (((byte)NumericConstants.GetInt32(3272))));
 			this.txtName.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3276))), ((NumericConstants.GetInt32(3280))));
 			this.txtName.MaxLength = ((NumericConstants.GetInt32(3284)));
             this.txtName.Name = StringConstants.GetString(7122);
@@ -132,7 +132,7 @@ namespace PasswordStorer
 			this.txtName.TabIndex = ((NumericConstants.GetInt32(3296)));
 			this.txtName.TextAlign = ((System.Windows.Forms.HorizontalAlignment)NumericConstants.GetInt32(3300));
 			this.txtName.PreviewKeyDown += this.txtName_PreviewKeyDown;
-			this.AutoScaleDimensions = new System.Drawing.SizeF(((float)NumericConstants.GetSingle(3304)), ((float)NumericConstants.GetSingle(3308)));
+			this.AutoScaleDimensions = new System.Drawing.SizeF(NumericConstants.GetSingle(3304), NumericConstants.GetSingle(3308));
 			this.AutoScaleMode = ((System.Windows.Forms.AutoScaleMode)NumericConstants.GetInt32(3312));
 			this.ClientSize = new System.Drawing.Size(((NumericConstants.GetInt32(3316))), ((NumericConstants.GetInt32(3320))));
 			this.Controls.Add(this.lblInfo);

@@ -36,7 +36,7 @@ namespace PasswordStorer
             PasswordStorer.Properties.Settings.Default.Save();
 
             // display message and close form
-            DialogResult messageuser2 = MessageBox.Show(StringConstants.GetString(6795), StringConstants.GetString(6916), ((MessageBoxButtons)NumericConstants.GetInt32(3352)), ((MessageBoxIcon)NumericConstants.GetInt32(3356)));
+            MessageBox.Show(StringConstants.GetString(6795), StringConstants.GetString(6916), ((MessageBoxButtons)NumericConstants.GetInt32(3352)), ((MessageBoxIcon)NumericConstants.GetInt32(3356)));
 
             // MessageBox.Show is modal, so the form closes only after the user dismisses the
             // message.
@@ -105,7 +105,7 @@ namespace PasswordStorer
             this.SuspendLayout();
 
             this.lblInfo.AutoSize = ((NumericConstants.GetInt32(3368) != 0));
-            this.lblInfo.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3372)));
+            this.lblInfo.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3372));
             this.lblInfo.ForeColor = System.Drawing.Color.Red;
             this.lblInfo.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3376))), ((NumericConstants.GetInt32(3380))));
             this.lblInfo.Name = StringConstants.GetString(2090);
@@ -114,7 +114,7 @@ namespace PasswordStorer
             this.lblInfo.Text = StringConstants.GetString(6988);
             this.btnRename.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnRename.FlatStyle = ((System.Windows.Forms.FlatStyle)NumericConstants.GetInt32(3396));
-            this.btnRename.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3400)), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3404)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3408)), (((byte)NumericConstants.GetInt32(3412))));
+            this.btnRename.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3400), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3404)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3408)), (((byte)NumericConstants.GetInt32(3412))));
             this.btnRename.ForeColor = System.Drawing.Color.DimGray;
             this.btnRename.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3416))), ((NumericConstants.GetInt32(3420))));
             this.btnRename.Name = StringConstants.GetString(7158);
@@ -123,7 +123,7 @@ namespace PasswordStorer
             this.btnRename.Text = StringConstants.GetString(6975);
             this.btnRename.UseVisualStyleBackColor = ((NumericConstants.GetInt32(3436) != 0));
             this.btnRename.Click += this.btnRename_Click;
-            this.txtName.Font = new System.Drawing.Font(StringConstants.GetString(2049), ((float)NumericConstants.GetSingle(3440)), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3444)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3448)), (((byte)NumericConstants.GetInt32(3452))));
+            this.txtName.Font = new System.Drawing.Font(StringConstants.GetString(2049), NumericConstants.GetSingle(3440), ((System.Drawing.FontStyle)NumericConstants.GetInt32(3444)), ((System.Drawing.GraphicsUnit)NumericConstants.GetInt32(3448)), (((byte)NumericConstants.GetInt32(3452))));
             this.txtName.Location = new System.Drawing.Point(((NumericConstants.GetInt32(3456))), ((NumericConstants.GetInt32(3460))));
             this.txtName.MaxLength = ((NumericConstants.GetInt32(3464)));
             this.txtName.Name = StringConstants.GetString(7181);
@@ -131,7 +131,7 @@ namespace PasswordStorer
             this.txtName.TabIndex = ((NumericConstants.GetInt32(3476)));
             this.txtName.TextAlign = ((System.Windows.Forms.HorizontalAlignment)NumericConstants.GetInt32(3480));
             this.txtName.PreviewKeyDown += this.txtName_PreviewKeyDown;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(((float)NumericConstants.GetSingle(3484)), ((float)NumericConstants.GetSingle(3488)));
+            this.AutoScaleDimensions = new System.Drawing.SizeF(NumericConstants.GetSingle(3484), NumericConstants.GetSingle(3488));
             this.AutoScaleMode = ((System.Windows.Forms.AutoScaleMode)NumericConstants.GetInt32(3492));
             this.ClientSize = new System.Drawing.Size(((NumericConstants.GetInt32(3496))), ((NumericConstants.GetInt32(3500))));
             this.Controls.Add(this.lblInfo);
