@@ -4,153 +4,153 @@ namespace PasswordStorer
     {
         private void InitializeComponent()
         {
-            this.labelSite1 = new System.Windows.Forms.Label();
-            this.passwordBox15 = new System.Windows.Forms.TextBox();
-            this.buttonReveal = new System.Windows.Forms.Button();
-            this.buttonCopy1 = new System.Windows.Forms.Button();
-            this.labelUser1 = new System.Windows.Forms.Label();
-            this.passwordBox122 = new System.Windows.Forms.TextBox();
-            this.buttonExport = new System.Windows.Forms.Button();
-            this.buttonCopy2 = new System.Windows.Forms.Button();
-            this.labelPassword1 = new System.Windows.Forms.Label();
+            this.labelPassword11 = new System.Windows.Forms.Label();
+            this.passwordBox11 = new System.Windows.Forms.TextBox();
+            this.buttonShow11 = new System.Windows.Forms.Button();
+            this.buttonSave11 = new System.Windows.Forms.Button();
+            this.labelPassword12 = new System.Windows.Forms.Label();
+            this.passwordBox12 = new System.Windows.Forms.TextBox();
+            this.buttonShow12 = new System.Windows.Forms.Button();
+            this.buttonSave12 = new System.Windows.Forms.Button();
+            this.labelPassword13 = new System.Windows.Forms.Label();
             this.passwordBox13 = new System.Windows.Forms.TextBox();
-            this.buttonImport = new System.Windows.Forms.Button();
-            this.buttonCopy3 = new System.Windows.Forms.Button();
-            this.labelSite2 = new System.Windows.Forms.Label();
+            this.buttonShow13 = new System.Windows.Forms.Button();
+            this.buttonSave13 = new System.Windows.Forms.Button();
+            this.labelPassword14 = new System.Windows.Forms.Label();
             this.passwordBox14 = new System.Windows.Forms.TextBox();
-            this.buttonRefresh = new System.Windows.Forms.Button();
-            this.buttonCopy4 = new System.Windows.Forms.Button();
-            this.labelUser2 = new System.Windows.Forms.Label();
+            this.buttonShow14 = new System.Windows.Forms.Button();
+            this.buttonSave14 = new System.Windows.Forms.Button();
+            this.labelPassword1 = new System.Windows.Forms.Label();
             this.passwordBox1 = new System.Windows.Forms.TextBox();
-            this.buttonBackup = new System.Windows.Forms.Button();
-            this.buttonCopy5 = new System.Windows.Forms.Button();
+            this.buttonShow1 = new System.Windows.Forms.Button();
+            this.buttonSave1 = new System.Windows.Forms.Button();
             this.labelPassword2 = new System.Windows.Forms.Label();
             this.passwordBox2 = new System.Windows.Forms.TextBox();
-            this.buttonRestore = new System.Windows.Forms.Button();
-            this.buttonShow1 = new System.Windows.Forms.Button();
-            this.labelStatus = new System.Windows.Forms.Label();
-            this.passwordBox102 = new System.Windows.Forms.TextBox();
-            this.buttonEdit = new System.Windows.Forms.Button();
             this.buttonShow2 = new System.Windows.Forms.Button();
-            this.labelCount = new System.Windows.Forms.Label();
-            this.passwordBox11 = new System.Windows.Forms.TextBox();
-            this.buttonAdd = new System.Windows.Forms.Button();
-            this.buttonShow3 = new System.Windows.Forms.Button();
-            this.labelNotes = new System.Windows.Forms.Label();
-            this.passwordBox12 = new System.Windows.Forms.TextBox();
-            this.buttonRemove = new System.Windows.Forms.Button();
-            this.buttonShow4 = new System.Windows.Forms.Button();
-            this.labelCategory = new System.Windows.Forms.Label();
-            this.fourthEntryBox = new System.Windows.Forms.TextBox();
-            this.buttonLock = new System.Windows.Forms.Button();
-            this.buttonNext = new System.Windows.Forms.Button();
-            this.labelHint = new System.Windows.Forms.Label();
-            this.fifthEntryBox = new System.Windows.Forms.TextBox();
-            this.buttonGenerate = new System.Windows.Forms.Button();
-            this.buttonPrevious = new System.Windows.Forms.Button();
-            this.labelSite3 = new System.Windows.Forms.Label();
-            this.passwordBox8 = new System.Windows.Forms.TextBox();
-            this.buttonUp = new System.Windows.Forms.Button();
-            this.buttonSearch = new System.Windows.Forms.Button();
-            this.labelUser3 = new System.Windows.Forms.Label();
-            this.firstEntryBox = new System.Windows.Forms.TextBox();
-            this.buttonDown = new System.Windows.Forms.Button();
-            this.buttonDelete = new System.Windows.Forms.Button();
+            this.buttonSave2 = new System.Windows.Forms.Button();
             this.labelPassword3 = new System.Windows.Forms.Label();
+            this.passwordBox3 = new System.Windows.Forms.TextBox();
+            this.buttonShow3 = new System.Windows.Forms.Button();
+            this.buttonSave3 = new System.Windows.Forms.Button();
+            this.labelPassword4 = new System.Windows.Forms.Label();
+            this.passwordBox4 = new System.Windows.Forms.TextBox();
+            this.buttonShow4 = new System.Windows.Forms.Button();
+            this.buttonSave4 = new System.Windows.Forms.Button();
+            this.labelPassword5 = new System.Windows.Forms.Label();
+            this.passwordBox5 = new System.Windows.Forms.TextBox();
+            this.buttonShow5 = new System.Windows.Forms.Button();
+            this.buttonSave5 = new System.Windows.Forms.Button();
+            this.labelPassword6 = new System.Windows.Forms.Label();
+            this.passwordBox6 = new System.Windows.Forms.TextBox();
+            this.buttonShow6 = new System.Windows.Forms.Button();
+            this.buttonSave6 = new System.Windows.Forms.Button();
+            this.labelPassword7 = new System.Windows.Forms.Label();
+            this.passwordBox7 = new System.Windows.Forms.TextBox();
+            this.buttonShow7 = new System.Windows.Forms.Button();
+            this.buttonSave7 = new System.Windows.Forms.Button();
+            this.labelPassword8 = new System.Windows.Forms.Label();
+            this.passwordBox8 = new System.Windows.Forms.TextBox();
+            this.buttonShow8 = new System.Windows.Forms.Button();
+            this.buttonSave8 = new System.Windows.Forms.Button();
+            this.labelPassword9 = new System.Windows.Forms.Label();
+            this.passwordBox9 = new System.Windows.Forms.TextBox();
+            this.buttonShow9 = new System.Windows.Forms.Button();
+            this.buttonSave9 = new System.Windows.Forms.Button();
+            this.labelPassword10 = new System.Windows.Forms.Label();
             this.passwordBox10 = new System.Windows.Forms.TextBox();
-            this.buttonFirst = new System.Windows.Forms.Button();
-            this.buttonSubmit = new System.Windows.Forms.Button();
+            this.buttonShow10 = new System.Windows.Forms.Button();
+            this.buttonSave10 = new System.Windows.Forms.Button();
             this.labelTitle = new System.Windows.Forms.Label();
-            this.labelSearch = new System.Windows.Forms.Label();
+            this.labelUserName = new System.Windows.Forms.Label();
             this.labelMessage = new System.Windows.Forms.Label();
-            this.buttonSave = new System.Windows.Forms.Button();
-            this.buttonMove = new System.Windows.Forms.Button();
-            this.buttonSort = new System.Windows.Forms.Button();
-            this.buttonHide = new System.Windows.Forms.Button();
-            this.buttonReset = new System.Windows.Forms.Button();
+            this.buttonSaveAll = new System.Windows.Forms.Button();
+            this.buttonRename1 = new System.Windows.Forms.Button();
+            this.buttonRename2 = new System.Windows.Forms.Button();
+            this.buttonRename3 = new System.Windows.Forms.Button();
+            this.buttonAccountSettings = new System.Windows.Forms.Button();
             this.buttonClose = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // labelSite1
+            // labelPassword11
             // 
-            this.labelSite1.Location = new System.Drawing.Point(12, 49);
-            this.labelSite1.Name = "labelSite1";
-            this.labelSite1.Size = new System.Drawing.Size(110, 20);
-            this.labelSite1.Text = "Entry 1:";
+            this.labelPassword11.Location = new System.Drawing.Point(12, 49);
+            this.labelPassword11.Name = "labelPassword11";
+            this.labelPassword11.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword11.Text = "Entry 1:";
             // 
-            // passwordBox15
+            // passwordBox11
             // 
-            this.passwordBox15.Location = new System.Drawing.Point(125, 45);
-            this.passwordBox15.Name = "passwordBox15";
-            this.passwordBox15.Size = new System.Drawing.Size(200, 26);
-            this.passwordBox15.TabIndex = 0;
-            this.passwordBox15.UseSystemPasswordChar = true;
-            this.passwordBox15.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox1KeyDown);
+            this.passwordBox11.Location = new System.Drawing.Point(125, 45);
+            this.passwordBox11.Name = "passwordBox11";
+            this.passwordBox11.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox11.TabIndex = 0;
+            this.passwordBox11.UseSystemPasswordChar = true;
+            this.passwordBox11.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox11KeyDown);
             // 
-            // buttonReveal
+            // buttonShow11
             // 
-            this.buttonReveal.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonReveal.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonReveal.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonReveal.Location = new System.Drawing.Point(330, 45);
-            this.buttonReveal.Name = "buttonReveal";
-            this.buttonReveal.Size = new System.Drawing.Size(28, 26);
-            this.buttonReveal.TabStop = false;
-            this.buttonReveal.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword11);
-            this.buttonReveal.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword11);
+            this.buttonShow11.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow11.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow11.Location = new System.Drawing.Point(330, 45);
+            this.buttonShow11.Name = "buttonShow11";
+            this.buttonShow11.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow11.TabStop = false;
+            this.buttonShow11.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword11);
+            this.buttonShow11.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword11);
             // 
-            // buttonCopy1
+            // buttonSave11
             // 
-            this.buttonCopy1.Location = new System.Drawing.Point(362, 45);
-            this.buttonCopy1.Name = "buttonCopy1";
-            this.buttonCopy1.Size = new System.Drawing.Size(70, 26);
-            this.buttonCopy1.TabIndex = 1;
-            this.buttonCopy1.Text = "Save";
-            this.buttonCopy1.Click += new System.EventHandler(this.SaveFirstPasswordClick);
+            this.buttonSave11.Location = new System.Drawing.Point(362, 45);
+            this.buttonSave11.Name = "buttonSave11";
+            this.buttonSave11.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave11.TabIndex = 1;
+            this.buttonSave11.Text = "Save";
+            this.buttonSave11.Click += new System.EventHandler(this.SavePassword11);
             // 
-            // labelUser1
+            // labelPassword12
             // 
-            this.labelUser1.Location = new System.Drawing.Point(12, 89);
-            this.labelUser1.Name = "labelUser1";
-            this.labelUser1.Size = new System.Drawing.Size(110, 20);
-            this.labelUser1.Text = "Entry 2:";
+            this.labelPassword12.Location = new System.Drawing.Point(12, 89);
+            this.labelPassword12.Name = "labelPassword12";
+            this.labelPassword12.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword12.Text = "Entry 2:";
             // 
-            // passwordBox122
+            // passwordBox12
             // 
-            this.passwordBox122.Location = new System.Drawing.Point(125, 85);
-            this.passwordBox122.Name = "passwordBox122";
-            this.passwordBox122.Size = new System.Drawing.Size(200, 26);
-            this.passwordBox122.TabIndex = 2;
-            this.passwordBox122.UseSystemPasswordChar = true;
-            this.passwordBox122.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox2KeyDown);
+            this.passwordBox12.Location = new System.Drawing.Point(125, 85);
+            this.passwordBox12.Name = "passwordBox12";
+            this.passwordBox12.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox12.TabIndex = 2;
+            this.passwordBox12.UseSystemPasswordChar = true;
+            this.passwordBox12.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox12KeyDown);
             // 
-            // buttonExport
+            // buttonShow12
             // 
-            this.buttonExport.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonExport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonExport.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonExport.Location = new System.Drawing.Point(330, 85);
-            this.buttonExport.Name = "buttonExport";
-            this.buttonExport.Size = new System.Drawing.Size(28, 26);
-            this.buttonExport.TabStop = false;
-            this.buttonExport.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword12);
-            this.buttonExport.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword12);
+            this.buttonShow12.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow12.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow12.Location = new System.Drawing.Point(330, 85);
+            this.buttonShow12.Name = "buttonShow12";
+            this.buttonShow12.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow12.TabStop = false;
+            this.buttonShow12.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword12);
+            this.buttonShow12.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword12);
             // 
-            // buttonCopy2
+            // buttonSave12
             // 
-            this.buttonCopy2.Location = new System.Drawing.Point(362, 85);
-            this.buttonCopy2.Name = "buttonCopy2";
-            this.buttonCopy2.Size = new System.Drawing.Size(70, 26);
-            this.buttonCopy2.TabIndex = 3;
-            this.buttonCopy2.Text = "Save";
-            this.buttonCopy2.Click += new System.EventHandler(this.SaveSecondPasswordClick);
+            this.buttonSave12.Location = new System.Drawing.Point(362, 85);
+            this.buttonSave12.Name = "buttonSave12";
+            this.buttonSave12.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave12.TabIndex = 3;
+            this.buttonSave12.Text = "Save";
+            this.buttonSave12.Click += new System.EventHandler(this.SavePassword12);
             // 
-            // labelPassword1
+            // labelPassword13
             // 
-            this.labelPassword1.Location = new System.Drawing.Point(12, 129);
-            this.labelPassword1.Name = "labelPassword1";
-            this.labelPassword1.Size = new System.Drawing.Size(110, 20);
-            this.labelPassword1.Text = "Entry 3:";
+            this.labelPassword13.Location = new System.Drawing.Point(12, 129);
+            this.labelPassword13.Name = "labelPassword13";
+            this.labelPassword13.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword13.Text = "Entry 3:";
             // 
             // passwordBox13
             // 
@@ -159,35 +159,35 @@ namespace PasswordStorer
             this.passwordBox13.Size = new System.Drawing.Size(200, 26);
             this.passwordBox13.TabIndex = 4;
             this.passwordBox13.UseSystemPasswordChar = true;
-            this.passwordBox13.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox3KeyDown);
+            this.passwordBox13.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox13KeyDown);
             // 
-            // buttonImport
+            // buttonShow13
             // 
-            this.buttonImport.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonImport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonImport.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonImport.Location = new System.Drawing.Point(330, 125);
-            this.buttonImport.Name = "buttonImport";
-            this.buttonImport.Size = new System.Drawing.Size(28, 26);
-            this.buttonImport.TabStop = false;
-            this.buttonImport.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword13);
-            this.buttonImport.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword13);
+            this.buttonShow13.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow13.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow13.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow13.Location = new System.Drawing.Point(330, 125);
+            this.buttonShow13.Name = "buttonShow13";
+            this.buttonShow13.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow13.TabStop = false;
+            this.buttonShow13.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword13);
+            this.buttonShow13.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword13);
             // 
-            // buttonCopy3
+            // buttonSave13
             // 
-            this.buttonCopy3.Location = new System.Drawing.Point(362, 125);
-            this.buttonCopy3.Name = "buttonCopy3";
-            this.buttonCopy3.Size = new System.Drawing.Size(70, 26);
-            this.buttonCopy3.TabIndex = 5;
-            this.buttonCopy3.Text = "Save";
-            this.buttonCopy3.Click += new System.EventHandler(this.SaveThirdPasswordClick);
+            this.buttonSave13.Location = new System.Drawing.Point(362, 125);
+            this.buttonSave13.Name = "buttonSave13";
+            this.buttonSave13.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave13.TabIndex = 5;
+            this.buttonSave13.Text = "Save";
+            this.buttonSave13.Click += new System.EventHandler(this.SavePassword13);
             // 
-            // labelSite2
+            // labelPassword14
             // 
-            this.labelSite2.Location = new System.Drawing.Point(12, 169);
-            this.labelSite2.Name = "labelSite2";
-            this.labelSite2.Size = new System.Drawing.Size(110, 20);
-            this.labelSite2.Text = "Entry 4:";
+            this.labelPassword14.Location = new System.Drawing.Point(12, 169);
+            this.labelPassword14.Name = "labelPassword14";
+            this.labelPassword14.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword14.Text = "Entry 4:";
             // 
             // passwordBox14
             // 
@@ -196,35 +196,35 @@ namespace PasswordStorer
             this.passwordBox14.Size = new System.Drawing.Size(200, 26);
             this.passwordBox14.TabIndex = 6;
             this.passwordBox14.UseSystemPasswordChar = true;
-            this.passwordBox14.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox4KeyDown);
+            this.passwordBox14.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox14KeyDown);
             // 
-            // buttonRefresh
+            // buttonShow14
             // 
-            this.buttonRefresh.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonRefresh.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonRefresh.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonRefresh.Location = new System.Drawing.Point(330, 165);
-            this.buttonRefresh.Name = "buttonRefresh";
-            this.buttonRefresh.Size = new System.Drawing.Size(28, 26);
-            this.buttonRefresh.TabStop = false;
-            this.buttonRefresh.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword14);
-            this.buttonRefresh.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword14);
+            this.buttonShow14.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow14.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow14.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow14.Location = new System.Drawing.Point(330, 165);
+            this.buttonShow14.Name = "buttonShow14";
+            this.buttonShow14.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow14.TabStop = false;
+            this.buttonShow14.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword14);
+            this.buttonShow14.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword14);
             // 
-            // buttonCopy4
+            // buttonSave14
             // 
-            this.buttonCopy4.Location = new System.Drawing.Point(362, 165);
-            this.buttonCopy4.Name = "buttonCopy4";
-            this.buttonCopy4.Size = new System.Drawing.Size(70, 26);
-            this.buttonCopy4.TabIndex = 7;
-            this.buttonCopy4.Text = "Save";
-            this.buttonCopy4.Click += new System.EventHandler(this.SaveFourthPasswordClick);
+            this.buttonSave14.Location = new System.Drawing.Point(362, 165);
+            this.buttonSave14.Name = "buttonSave14";
+            this.buttonSave14.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave14.TabIndex = 7;
+            this.buttonSave14.Text = "Save";
+            this.buttonSave14.Click += new System.EventHandler(this.SavePassword14);
             // 
-            // labelUser2
+            // labelPassword1
             // 
-            this.labelUser2.Location = new System.Drawing.Point(12, 209);
-            this.labelUser2.Name = "labelUser2";
-            this.labelUser2.Size = new System.Drawing.Size(110, 20);
-            this.labelUser2.Text = "Entry 5:";
+            this.labelPassword1.Location = new System.Drawing.Point(12, 209);
+            this.labelPassword1.Name = "labelPassword1";
+            this.labelPassword1.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword1.Text = "Entry 5:";
             // 
             // passwordBox1
             // 
@@ -233,28 +233,28 @@ namespace PasswordStorer
             this.passwordBox1.Size = new System.Drawing.Size(200, 26);
             this.passwordBox1.TabIndex = 8;
             this.passwordBox1.UseSystemPasswordChar = true;
-            this.passwordBox1.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox5KeyDown);
+            this.passwordBox1.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox1KeyDown);
             // 
-            // buttonBackup
+            // buttonShow1
             // 
-            this.buttonBackup.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonBackup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonBackup.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonBackup.Location = new System.Drawing.Point(330, 205);
-            this.buttonBackup.Name = "buttonBackup";
-            this.buttonBackup.Size = new System.Drawing.Size(28, 26);
-            this.buttonBackup.TabStop = false;
-            this.buttonBackup.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword1);
-            this.buttonBackup.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword1);
+            this.buttonShow1.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow1.Location = new System.Drawing.Point(330, 205);
+            this.buttonShow1.Name = "buttonShow1";
+            this.buttonShow1.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow1.TabStop = false;
+            this.buttonShow1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword1);
+            this.buttonShow1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword1);
             // 
-            // buttonCopy5
+            // buttonSave1
             // 
-            this.buttonCopy5.Location = new System.Drawing.Point(362, 205);
-            this.buttonCopy5.Name = "buttonCopy5";
-            this.buttonCopy5.Size = new System.Drawing.Size(70, 26);
-            this.buttonCopy5.TabIndex = 9;
-            this.buttonCopy5.Text = "Save";
-            this.buttonCopy5.Click += new System.EventHandler(this.SavePassword1);
+            this.buttonSave1.Location = new System.Drawing.Point(362, 205);
+            this.buttonSave1.Name = "buttonSave1";
+            this.buttonSave1.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave1.TabIndex = 9;
+            this.buttonSave1.Text = "Save";
+            this.buttonSave1.Click += new System.EventHandler(this.SavePassword1);
             // 
             // labelPassword2
             // 
@@ -270,220 +270,220 @@ namespace PasswordStorer
             this.passwordBox2.Size = new System.Drawing.Size(200, 26);
             this.passwordBox2.TabIndex = 10;
             this.passwordBox2.UseSystemPasswordChar = true;
-            this.passwordBox2.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox6KeyDown);
-            // 
-            // buttonRestore
-            // 
-            this.buttonRestore.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonRestore.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonRestore.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonRestore.Location = new System.Drawing.Point(330, 245);
-            this.buttonRestore.Name = "buttonRestore";
-            this.buttonRestore.Size = new System.Drawing.Size(28, 26);
-            this.buttonRestore.TabStop = false;
-            this.buttonRestore.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword2);
-            this.buttonRestore.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword2);
-            // 
-            // buttonShow1
-            // 
-            this.buttonShow1.Location = new System.Drawing.Point(362, 245);
-            this.buttonShow1.Name = "buttonShow1";
-            this.buttonShow1.Size = new System.Drawing.Size(70, 26);
-            this.buttonShow1.TabIndex = 11;
-            this.buttonShow1.Text = "Save";
-            this.buttonShow1.Click += new System.EventHandler(this.SavePassword2);
-            // 
-            // labelStatus
-            // 
-            this.labelStatus.Location = new System.Drawing.Point(12, 289);
-            this.labelStatus.Name = "labelStatus";
-            this.labelStatus.Size = new System.Drawing.Size(110, 20);
-            this.labelStatus.Text = "Entry 7:";
-            // 
-            // passwordBox102
-            // 
-            this.passwordBox102.Location = new System.Drawing.Point(125, 285);
-            this.passwordBox102.Name = "passwordBox102";
-            this.passwordBox102.Size = new System.Drawing.Size(200, 26);
-            this.passwordBox102.TabIndex = 12;
-            this.passwordBox102.UseSystemPasswordChar = true;
-            this.passwordBox102.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox10KeyDown);
-            // 
-            // buttonEdit
-            // 
-            this.buttonEdit.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonEdit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonEdit.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonEdit.Location = new System.Drawing.Point(330, 285);
-            this.buttonEdit.Name = "buttonEdit";
-            this.buttonEdit.Size = new System.Drawing.Size(28, 26);
-            this.buttonEdit.TabStop = false;
-            this.buttonEdit.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword3);
-            this.buttonEdit.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword3);
+            this.passwordBox2.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox2KeyDown);
             // 
             // buttonShow2
             // 
-            this.buttonShow2.Location = new System.Drawing.Point(362, 285);
+            this.buttonShow2.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow2.Location = new System.Drawing.Point(330, 245);
             this.buttonShow2.Name = "buttonShow2";
-            this.buttonShow2.Size = new System.Drawing.Size(70, 26);
-            this.buttonShow2.TabIndex = 13;
-            this.buttonShow2.Text = "Save";
-            this.buttonShow2.Click += new System.EventHandler(this.SavePassword3);
+            this.buttonShow2.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow2.TabStop = false;
+            this.buttonShow2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword2);
+            this.buttonShow2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword2);
             // 
-            // labelCount
+            // buttonSave2
             // 
-            this.labelCount.Location = new System.Drawing.Point(460, 49);
-            this.labelCount.Name = "labelCount";
-            this.labelCount.Size = new System.Drawing.Size(110, 20);
-            this.labelCount.Text = "Entry 8:";
+            this.buttonSave2.Location = new System.Drawing.Point(362, 245);
+            this.buttonSave2.Name = "buttonSave2";
+            this.buttonSave2.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave2.TabIndex = 11;
+            this.buttonSave2.Text = "Save";
+            this.buttonSave2.Click += new System.EventHandler(this.SavePassword2);
             // 
-            // passwordBox11
+            // labelPassword3
             // 
-            this.passwordBox11.Location = new System.Drawing.Point(573, 45);
-            this.passwordBox11.Name = "passwordBox11";
-            this.passwordBox11.Size = new System.Drawing.Size(200, 26);
-            this.passwordBox11.TabIndex = 14;
-            this.passwordBox11.UseSystemPasswordChar = true;
-            this.passwordBox11.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox11KeyDown);
+            this.labelPassword3.Location = new System.Drawing.Point(12, 289);
+            this.labelPassword3.Name = "labelPassword3";
+            this.labelPassword3.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword3.Text = "Entry 7:";
             // 
-            // buttonAdd
+            // passwordBox3
             // 
-            this.buttonAdd.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonAdd.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonAdd.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonAdd.Location = new System.Drawing.Point(778, 45);
-            this.buttonAdd.Name = "buttonAdd";
-            this.buttonAdd.Size = new System.Drawing.Size(28, 26);
-            this.buttonAdd.TabStop = false;
-            this.buttonAdd.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword4);
-            this.buttonAdd.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword4);
+            this.passwordBox3.Location = new System.Drawing.Point(125, 285);
+            this.passwordBox3.Name = "passwordBox3";
+            this.passwordBox3.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox3.TabIndex = 12;
+            this.passwordBox3.UseSystemPasswordChar = true;
+            this.passwordBox3.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox3KeyDown);
             // 
             // buttonShow3
             // 
-            this.buttonShow3.Location = new System.Drawing.Point(810, 45);
+            this.buttonShow3.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow3.Location = new System.Drawing.Point(330, 285);
             this.buttonShow3.Name = "buttonShow3";
-            this.buttonShow3.Size = new System.Drawing.Size(70, 26);
-            this.buttonShow3.TabIndex = 15;
-            this.buttonShow3.Text = "Save";
-            this.buttonShow3.Click += new System.EventHandler(this.SavePassword4);
+            this.buttonShow3.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow3.TabStop = false;
+            this.buttonShow3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword3);
+            this.buttonShow3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword3);
             // 
-            // labelNotes
+            // buttonSave3
             // 
-            this.labelNotes.Location = new System.Drawing.Point(460, 89);
-            this.labelNotes.Name = "labelNotes";
-            this.labelNotes.Size = new System.Drawing.Size(110, 20);
-            this.labelNotes.Text = "Entry 9:";
+            this.buttonSave3.Location = new System.Drawing.Point(362, 285);
+            this.buttonSave3.Name = "buttonSave3";
+            this.buttonSave3.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave3.TabIndex = 13;
+            this.buttonSave3.Text = "Save";
+            this.buttonSave3.Click += new System.EventHandler(this.SavePassword3);
             // 
-            // passwordBox12
+            // labelPassword4
             // 
-            this.passwordBox12.Location = new System.Drawing.Point(573, 85);
-            this.passwordBox12.Name = "passwordBox12";
-            this.passwordBox12.Size = new System.Drawing.Size(200, 26);
-            this.passwordBox12.TabIndex = 16;
-            this.passwordBox12.UseSystemPasswordChar = true;
-            this.passwordBox12.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox12KeyDown);
+            this.labelPassword4.Location = new System.Drawing.Point(460, 49);
+            this.labelPassword4.Name = "labelPassword4";
+            this.labelPassword4.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword4.Text = "Entry 8:";
             // 
-            // buttonRemove
+            // passwordBox4
             // 
-            this.buttonRemove.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonRemove.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonRemove.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonRemove.Location = new System.Drawing.Point(778, 85);
-            this.buttonRemove.Name = "buttonRemove";
-            this.buttonRemove.Size = new System.Drawing.Size(28, 26);
-            this.buttonRemove.TabStop = false;
-            this.buttonRemove.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword5);
-            this.buttonRemove.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword5);
+            this.passwordBox4.Location = new System.Drawing.Point(573, 45);
+            this.passwordBox4.Name = "passwordBox4";
+            this.passwordBox4.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox4.TabIndex = 14;
+            this.passwordBox4.UseSystemPasswordChar = true;
+            this.passwordBox4.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox4KeyDown);
             // 
             // buttonShow4
             // 
-            this.buttonShow4.Location = new System.Drawing.Point(810, 85);
+            this.buttonShow4.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow4.Location = new System.Drawing.Point(778, 45);
             this.buttonShow4.Name = "buttonShow4";
-            this.buttonShow4.Size = new System.Drawing.Size(70, 26);
-            this.buttonShow4.TabIndex = 17;
-            this.buttonShow4.Text = "Save";
-            this.buttonShow4.Click += new System.EventHandler(this.SavePassword5);
+            this.buttonShow4.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow4.TabStop = false;
+            this.buttonShow4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword4);
+            this.buttonShow4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword4);
             // 
-            // labelCategory
+            // buttonSave4
             // 
-            this.labelCategory.Location = new System.Drawing.Point(460, 129);
-            this.labelCategory.Name = "labelCategory";
-            this.labelCategory.Size = new System.Drawing.Size(110, 20);
-            this.labelCategory.Text = "Entry 10:";
+            this.buttonSave4.Location = new System.Drawing.Point(810, 45);
+            this.buttonSave4.Name = "buttonSave4";
+            this.buttonSave4.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave4.TabIndex = 15;
+            this.buttonSave4.Text = "Save";
+            this.buttonSave4.Click += new System.EventHandler(this.SavePassword4);
             // 
-            // fourthEntryBox
+            // labelPassword5
             // 
-            this.fourthEntryBox.Location = new System.Drawing.Point(573, 125);
-            this.fourthEntryBox.Name = "fourthEntryBox";
-            this.fourthEntryBox.Size = new System.Drawing.Size(200, 26);
-            this.fourthEntryBox.TabIndex = 18;
-            this.fourthEntryBox.UseSystemPasswordChar = true;
-            this.fourthEntryBox.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox13KeyDown);
+            this.labelPassword5.Location = new System.Drawing.Point(460, 89);
+            this.labelPassword5.Name = "labelPassword5";
+            this.labelPassword5.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword5.Text = "Entry 9:";
             // 
-            // buttonLock
+            // passwordBox5
             // 
-            this.buttonLock.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonLock.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonLock.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonLock.Location = new System.Drawing.Point(778, 125);
-            this.buttonLock.Name = "buttonLock";
-            this.buttonLock.Size = new System.Drawing.Size(28, 26);
-            this.buttonLock.TabStop = false;
-            this.buttonLock.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword6);
-            this.buttonLock.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword6);
+            this.passwordBox5.Location = new System.Drawing.Point(573, 85);
+            this.passwordBox5.Name = "passwordBox5";
+            this.passwordBox5.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox5.TabIndex = 16;
+            this.passwordBox5.UseSystemPasswordChar = true;
+            this.passwordBox5.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox5KeyDown);
             // 
-            // buttonNext
+            // buttonShow5
             // 
-            this.buttonNext.Location = new System.Drawing.Point(810, 125);
-            this.buttonNext.Name = "buttonNext";
-            this.buttonNext.Size = new System.Drawing.Size(70, 26);
-            this.buttonNext.TabIndex = 19;
-            this.buttonNext.Text = "Save";
-            this.buttonNext.Click += new System.EventHandler(this.SavePassword6);
+            this.buttonShow5.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow5.Location = new System.Drawing.Point(778, 85);
+            this.buttonShow5.Name = "buttonShow5";
+            this.buttonShow5.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow5.TabStop = false;
+            this.buttonShow5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword5);
+            this.buttonShow5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword5);
             // 
-            // labelHint
+            // buttonSave5
             // 
-            this.labelHint.Location = new System.Drawing.Point(460, 169);
-            this.labelHint.Name = "labelHint";
-            this.labelHint.Size = new System.Drawing.Size(110, 20);
-            this.labelHint.Text = "Entry 11:";
+            this.buttonSave5.Location = new System.Drawing.Point(810, 85);
+            this.buttonSave5.Name = "buttonSave5";
+            this.buttonSave5.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave5.TabIndex = 17;
+            this.buttonSave5.Text = "Save";
+            this.buttonSave5.Click += new System.EventHandler(this.SavePassword5);
             // 
-            // fifthEntryBox
+            // labelPassword6
             // 
-            this.fifthEntryBox.Location = new System.Drawing.Point(573, 165);
-            this.fifthEntryBox.Name = "fifthEntryBox";
-            this.fifthEntryBox.Size = new System.Drawing.Size(200, 26);
-            this.fifthEntryBox.TabIndex = 20;
-            this.fifthEntryBox.UseSystemPasswordChar = true;
-            this.fifthEntryBox.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnFifthEntryPreviewKeyDown);
+            this.labelPassword6.Location = new System.Drawing.Point(460, 129);
+            this.labelPassword6.Name = "labelPassword6";
+            this.labelPassword6.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword6.Text = "Entry 10:";
             // 
-            // buttonGenerate
+            // passwordBox6
             // 
-            this.buttonGenerate.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonGenerate.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonGenerate.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonGenerate.Location = new System.Drawing.Point(778, 165);
-            this.buttonGenerate.Name = "buttonGenerate";
-            this.buttonGenerate.Size = new System.Drawing.Size(28, 26);
-            this.buttonGenerate.TabStop = false;
-            this.buttonGenerate.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword7);
-            this.buttonGenerate.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword7);
+            this.passwordBox6.Location = new System.Drawing.Point(573, 125);
+            this.passwordBox6.Name = "passwordBox6";
+            this.passwordBox6.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox6.TabIndex = 18;
+            this.passwordBox6.UseSystemPasswordChar = true;
+            this.passwordBox6.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox6KeyDown);
             // 
-            // buttonPrevious
+            // buttonShow6
             // 
-            this.buttonPrevious.Location = new System.Drawing.Point(810, 165);
-            this.buttonPrevious.Name = "buttonPrevious";
-            this.buttonPrevious.Size = new System.Drawing.Size(70, 26);
-            this.buttonPrevious.TabIndex = 21;
-            this.buttonPrevious.Text = "Save";
-            this.buttonPrevious.Click += new System.EventHandler(this.SavePassword7);
+            this.buttonShow6.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow6.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow6.Location = new System.Drawing.Point(778, 125);
+            this.buttonShow6.Name = "buttonShow6";
+            this.buttonShow6.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow6.TabStop = false;
+            this.buttonShow6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword6);
+            this.buttonShow6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword6);
             // 
-            // labelSite3
+            // buttonSave6
             // 
-            this.labelSite3.Location = new System.Drawing.Point(460, 209);
-            this.labelSite3.Name = "labelSite3";
-            this.labelSite3.Size = new System.Drawing.Size(110, 20);
-            this.labelSite3.Text = "Custom 1:";
+            this.buttonSave6.Location = new System.Drawing.Point(810, 125);
+            this.buttonSave6.Name = "buttonSave6";
+            this.buttonSave6.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave6.TabIndex = 19;
+            this.buttonSave6.Text = "Save";
+            this.buttonSave6.Click += new System.EventHandler(this.SavePassword6);
+            // 
+            // labelPassword7
+            // 
+            this.labelPassword7.Location = new System.Drawing.Point(460, 169);
+            this.labelPassword7.Name = "labelPassword7";
+            this.labelPassword7.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword7.Text = "Entry 11:";
+            // 
+            // passwordBox7
+            // 
+            this.passwordBox7.Location = new System.Drawing.Point(573, 165);
+            this.passwordBox7.Name = "passwordBox7";
+            this.passwordBox7.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox7.TabIndex = 20;
+            this.passwordBox7.UseSystemPasswordChar = true;
+            this.passwordBox7.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox7KeyDown);
+            // 
+            // buttonShow7
+            // 
+            this.buttonShow7.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow7.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow7.Location = new System.Drawing.Point(778, 165);
+            this.buttonShow7.Name = "buttonShow7";
+            this.buttonShow7.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow7.TabStop = false;
+            this.buttonShow7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword7);
+            this.buttonShow7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword7);
+            // 
+            // buttonSave7
+            // 
+            this.buttonSave7.Location = new System.Drawing.Point(810, 165);
+            this.buttonSave7.Name = "buttonSave7";
+            this.buttonSave7.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave7.TabIndex = 21;
+            this.buttonSave7.Text = "Save";
+            this.buttonSave7.Click += new System.EventHandler(this.SavePassword7);
+            // 
+            // labelPassword8
+            // 
+            this.labelPassword8.Location = new System.Drawing.Point(460, 209);
+            this.labelPassword8.Name = "labelPassword8";
+            this.labelPassword8.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword8.Text = "Custom 1:";
             // 
             // passwordBox8
             // 
@@ -492,72 +492,72 @@ namespace PasswordStorer
             this.passwordBox8.Size = new System.Drawing.Size(200, 26);
             this.passwordBox8.TabIndex = 22;
             this.passwordBox8.UseSystemPasswordChar = true;
-            this.passwordBox8.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnSecondEntryPreviewKeyDown);
+            this.passwordBox8.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox8KeyDown);
             // 
-            // buttonUp
+            // buttonShow8
             // 
-            this.buttonUp.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonUp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonUp.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonUp.Location = new System.Drawing.Point(778, 205);
-            this.buttonUp.Name = "buttonUp";
-            this.buttonUp.Size = new System.Drawing.Size(28, 26);
-            this.buttonUp.TabStop = false;
-            this.buttonUp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword8);
-            this.buttonUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword8);
+            this.buttonShow8.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow8.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow8.Location = new System.Drawing.Point(778, 205);
+            this.buttonShow8.Name = "buttonShow8";
+            this.buttonShow8.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow8.TabStop = false;
+            this.buttonShow8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword8);
+            this.buttonShow8.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword8);
             // 
-            // buttonSearch
+            // buttonSave8
             // 
-            this.buttonSearch.Location = new System.Drawing.Point(810, 205);
-            this.buttonSearch.Name = "buttonSearch";
-            this.buttonSearch.Size = new System.Drawing.Size(70, 26);
-            this.buttonSearch.TabIndex = 23;
-            this.buttonSearch.Text = "Save";
-            this.buttonSearch.Click += new System.EventHandler(this.SavePassword8);
+            this.buttonSave8.Location = new System.Drawing.Point(810, 205);
+            this.buttonSave8.Name = "buttonSave8";
+            this.buttonSave8.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave8.TabIndex = 23;
+            this.buttonSave8.Text = "Save";
+            this.buttonSave8.Click += new System.EventHandler(this.SavePassword8);
             // 
-            // labelUser3
+            // labelPassword9
             // 
-            this.labelUser3.Location = new System.Drawing.Point(460, 249);
-            this.labelUser3.Name = "labelUser3";
-            this.labelUser3.Size = new System.Drawing.Size(110, 20);
-            this.labelUser3.Text = "Custom 2:";
+            this.labelPassword9.Location = new System.Drawing.Point(460, 249);
+            this.labelPassword9.Name = "labelPassword9";
+            this.labelPassword9.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword9.Text = "Custom 2:";
             // 
-            // firstEntryBox
+            // passwordBox9
             // 
-            this.firstEntryBox.Location = new System.Drawing.Point(573, 245);
-            this.firstEntryBox.Name = "firstEntryBox";
-            this.firstEntryBox.Size = new System.Drawing.Size(200, 26);
-            this.firstEntryBox.TabIndex = 24;
-            this.firstEntryBox.UseSystemPasswordChar = true;
-            this.firstEntryBox.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnFirstEntryPreviewKeyDown);
+            this.passwordBox9.Location = new System.Drawing.Point(573, 245);
+            this.passwordBox9.Name = "passwordBox9";
+            this.passwordBox9.Size = new System.Drawing.Size(200, 26);
+            this.passwordBox9.TabIndex = 24;
+            this.passwordBox9.UseSystemPasswordChar = true;
+            this.passwordBox9.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox9KeyDown);
             // 
-            // buttonDown
+            // buttonShow9
             // 
-            this.buttonDown.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonDown.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonDown.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonDown.Location = new System.Drawing.Point(778, 245);
-            this.buttonDown.Name = "buttonDown";
-            this.buttonDown.Size = new System.Drawing.Size(28, 26);
-            this.buttonDown.TabStop = false;
-            this.buttonDown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword9);
-            this.buttonDown.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword9);
+            this.buttonShow9.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow9.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow9.Location = new System.Drawing.Point(778, 245);
+            this.buttonShow9.Name = "buttonShow9";
+            this.buttonShow9.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow9.TabStop = false;
+            this.buttonShow9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword9);
+            this.buttonShow9.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword9);
             // 
-            // buttonDelete
+            // buttonSave9
             // 
-            this.buttonDelete.Location = new System.Drawing.Point(810, 245);
-            this.buttonDelete.Name = "buttonDelete";
-            this.buttonDelete.Size = new System.Drawing.Size(70, 26);
-            this.buttonDelete.TabIndex = 25;
-            this.buttonDelete.Text = "Save";
-            this.buttonDelete.Click += new System.EventHandler(this.SavePassword9);
+            this.buttonSave9.Location = new System.Drawing.Point(810, 245);
+            this.buttonSave9.Name = "buttonSave9";
+            this.buttonSave9.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave9.TabIndex = 25;
+            this.buttonSave9.Text = "Save";
+            this.buttonSave9.Click += new System.EventHandler(this.SavePassword9);
             // 
-            // labelPassword3
+            // labelPassword10
             // 
-            this.labelPassword3.Location = new System.Drawing.Point(460, 289);
-            this.labelPassword3.Name = "labelPassword3";
-            this.labelPassword3.Size = new System.Drawing.Size(110, 20);
-            this.labelPassword3.Text = "Custom 3:";
+            this.labelPassword10.Location = new System.Drawing.Point(460, 289);
+            this.labelPassword10.Name = "labelPassword10";
+            this.labelPassword10.Size = new System.Drawing.Size(110, 20);
+            this.labelPassword10.Text = "Custom 3:";
             // 
             // passwordBox10
             // 
@@ -566,28 +566,28 @@ namespace PasswordStorer
             this.passwordBox10.Size = new System.Drawing.Size(200, 26);
             this.passwordBox10.TabIndex = 26;
             this.passwordBox10.UseSystemPasswordChar = true;
-            this.passwordBox10.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.OnThirdEntryPreviewKeyDown);
+            this.passwordBox10.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.PasswordBox10KeyDown);
             // 
-            // buttonFirst
+            // buttonShow10
             // 
-            this.buttonFirst.BackgroundImage = App.Security.ImageResources.show_pass;
-            this.buttonFirst.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.buttonFirst.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.buttonFirst.Location = new System.Drawing.Point(778, 285);
-            this.buttonFirst.Name = "buttonFirst";
-            this.buttonFirst.Size = new System.Drawing.Size(28, 26);
-            this.buttonFirst.TabStop = false;
-            this.buttonFirst.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword10);
-            this.buttonFirst.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword10);
+            this.buttonShow10.BackgroundImage = App.Security.ImageResources.show_pass;
+            this.buttonShow10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.buttonShow10.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.buttonShow10.Location = new System.Drawing.Point(778, 285);
+            this.buttonShow10.Name = "buttonShow10";
+            this.buttonShow10.Size = new System.Drawing.Size(28, 26);
+            this.buttonShow10.TabStop = false;
+            this.buttonShow10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MaskPassword10);
+            this.buttonShow10.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ReapplyMaskPassword10);
             // 
-            // buttonSubmit
+            // buttonSave10
             // 
-            this.buttonSubmit.Location = new System.Drawing.Point(810, 285);
-            this.buttonSubmit.Name = "buttonSubmit";
-            this.buttonSubmit.Size = new System.Drawing.Size(70, 26);
-            this.buttonSubmit.TabIndex = 27;
-            this.buttonSubmit.Text = "Save";
-            this.buttonSubmit.Click += new System.EventHandler(this.SavePassword10);
+            this.buttonSave10.Location = new System.Drawing.Point(810, 285);
+            this.buttonSave10.Name = "buttonSave10";
+            this.buttonSave10.Size = new System.Drawing.Size(70, 26);
+            this.buttonSave10.TabIndex = 27;
+            this.buttonSave10.Text = "Save";
+            this.buttonSave10.Click += new System.EventHandler(this.SavePassword10);
             // 
             // labelTitle
             // 
@@ -596,11 +596,11 @@ namespace PasswordStorer
             this.labelTitle.Name = "labelTitle";
             this.labelTitle.Text = "Signed in as:";
             // 
-            // labelSearch
+            // labelUserName
             // 
-            this.labelSearch.AutoSize = true;
-            this.labelSearch.Location = new System.Drawing.Point(125, 12);
-            this.labelSearch.Name = "labelSearch";
+            this.labelUserName.AutoSize = true;
+            this.labelUserName.Location = new System.Drawing.Point(125, 12);
+            this.labelUserName.Name = "labelUserName";
             // 
             // labelMessage
             // 
@@ -609,50 +609,50 @@ namespace PasswordStorer
             this.labelMessage.Name = "labelMessage";
             this.labelMessage.Text = "Hold an eye button to see its entry. Enter saves a box; Up and Down move between boxes.";
             // 
-            // buttonSave
+            // buttonSaveAll
             // 
-            this.buttonSave.Location = new System.Drawing.Point(12, 355);
-            this.buttonSave.Name = "buttonSave";
-            this.buttonSave.Size = new System.Drawing.Size(140, 32);
-            this.buttonSave.TabIndex = 28;
-            this.buttonSave.Text = "Save All";
-            this.buttonSave.Click += new System.EventHandler(this.SaveAllClick);
+            this.buttonSaveAll.Location = new System.Drawing.Point(12, 355);
+            this.buttonSaveAll.Name = "buttonSaveAll";
+            this.buttonSaveAll.Size = new System.Drawing.Size(140, 32);
+            this.buttonSaveAll.TabIndex = 28;
+            this.buttonSaveAll.Text = "Save All";
+            this.buttonSaveAll.Click += new System.EventHandler(this.SaveAllClick);
             // 
-            // buttonMove
+            // buttonRename1
             // 
-            this.buttonMove.Location = new System.Drawing.Point(160, 355);
-            this.buttonMove.Name = "buttonMove";
-            this.buttonMove.Size = new System.Drawing.Size(140, 32);
-            this.buttonMove.TabIndex = 29;
-            this.buttonMove.Text = "Rename Custom 1";
-            this.buttonMove.Click += new System.EventHandler(this.OpenNewEntry1Click);
+            this.buttonRename1.Location = new System.Drawing.Point(160, 355);
+            this.buttonRename1.Name = "buttonRename1";
+            this.buttonRename1.Size = new System.Drawing.Size(140, 32);
+            this.buttonRename1.TabIndex = 29;
+            this.buttonRename1.Text = "Rename Custom 1";
+            this.buttonRename1.Click += new System.EventHandler(this.OpenNewEntry1Click);
             // 
-            // buttonSort
+            // buttonRename2
             // 
-            this.buttonSort.Location = new System.Drawing.Point(308, 355);
-            this.buttonSort.Name = "buttonSort";
-            this.buttonSort.Size = new System.Drawing.Size(140, 32);
-            this.buttonSort.TabIndex = 30;
-            this.buttonSort.Text = "Rename Custom 2";
-            this.buttonSort.Click += new System.EventHandler(this.OpenNewEntry2Click);
+            this.buttonRename2.Location = new System.Drawing.Point(308, 355);
+            this.buttonRename2.Name = "buttonRename2";
+            this.buttonRename2.Size = new System.Drawing.Size(140, 32);
+            this.buttonRename2.TabIndex = 30;
+            this.buttonRename2.Text = "Rename Custom 2";
+            this.buttonRename2.Click += new System.EventHandler(this.OpenNewEntry2Click);
             // 
-            // buttonHide
+            // buttonRename3
             // 
-            this.buttonHide.Location = new System.Drawing.Point(456, 355);
-            this.buttonHide.Name = "buttonHide";
-            this.buttonHide.Size = new System.Drawing.Size(140, 32);
-            this.buttonHide.TabIndex = 31;
-            this.buttonHide.Text = "Rename Custom 3";
-            this.buttonHide.Click += new System.EventHandler(this.OpenNewEntry3Click);
+            this.buttonRename3.Location = new System.Drawing.Point(456, 355);
+            this.buttonRename3.Name = "buttonRename3";
+            this.buttonRename3.Size = new System.Drawing.Size(140, 32);
+            this.buttonRename3.TabIndex = 31;
+            this.buttonRename3.Text = "Rename Custom 3";
+            this.buttonRename3.Click += new System.EventHandler(this.OpenNewEntry3Click);
             // 
-            // buttonReset
+            // buttonAccountSettings
             // 
-            this.buttonReset.Location = new System.Drawing.Point(604, 355);
-            this.buttonReset.Name = "buttonReset";
-            this.buttonReset.Size = new System.Drawing.Size(140, 32);
-            this.buttonReset.TabIndex = 32;
-            this.buttonReset.Text = "Account Settings";
-            this.buttonReset.Click += new System.EventHandler(this.OpenCurrentPassDialog);
+            this.buttonAccountSettings.Location = new System.Drawing.Point(604, 355);
+            this.buttonAccountSettings.Name = "buttonAccountSettings";
+            this.buttonAccountSettings.Size = new System.Drawing.Size(140, 32);
+            this.buttonAccountSettings.TabIndex = 32;
+            this.buttonAccountSettings.Text = "Account Settings";
+            this.buttonAccountSettings.Click += new System.EventHandler(this.OpenCurrentPassDialog);
             // 
             // buttonClose
             // 
@@ -668,70 +668,70 @@ namespace PasswordStorer
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(902, 400);
-            this.Controls.Add(this.labelSite1);
-            this.Controls.Add(this.passwordBox15);
-            this.Controls.Add(this.buttonReveal);
-            this.Controls.Add(this.buttonCopy1);
-            this.Controls.Add(this.labelUser1);
-            this.Controls.Add(this.passwordBox122);
-            this.Controls.Add(this.buttonExport);
-            this.Controls.Add(this.buttonCopy2);
-            this.Controls.Add(this.labelPassword1);
+            this.Controls.Add(this.labelPassword11);
+            this.Controls.Add(this.passwordBox11);
+            this.Controls.Add(this.buttonShow11);
+            this.Controls.Add(this.buttonSave11);
+            this.Controls.Add(this.labelPassword12);
+            this.Controls.Add(this.passwordBox12);
+            this.Controls.Add(this.buttonShow12);
+            this.Controls.Add(this.buttonSave12);
+            this.Controls.Add(this.labelPassword13);
             this.Controls.Add(this.passwordBox13);
-            this.Controls.Add(this.buttonImport);
-            this.Controls.Add(this.buttonCopy3);
-            this.Controls.Add(this.labelSite2);
+            this.Controls.Add(this.buttonShow13);
+            this.Controls.Add(this.buttonSave13);
+            this.Controls.Add(this.labelPassword14);
             this.Controls.Add(this.passwordBox14);
-            this.Controls.Add(this.buttonRefresh);
-            this.Controls.Add(this.buttonCopy4);
-            this.Controls.Add(this.labelUser2);
+            this.Controls.Add(this.buttonShow14);
+            this.Controls.Add(this.buttonSave14);
+            this.Controls.Add(this.labelPassword1);
             this.Controls.Add(this.passwordBox1);
-            this.Controls.Add(this.buttonBackup);
-            this.Controls.Add(this.buttonCopy5);
+            this.Controls.Add(this.buttonShow1);
+            this.Controls.Add(this.buttonSave1);
             this.Controls.Add(this.labelPassword2);
             this.Controls.Add(this.passwordBox2);
-            this.Controls.Add(this.buttonRestore);
-            this.Controls.Add(this.buttonShow1);
-            this.Controls.Add(this.labelStatus);
-            this.Controls.Add(this.passwordBox102);
-            this.Controls.Add(this.buttonEdit);
             this.Controls.Add(this.buttonShow2);
-            this.Controls.Add(this.labelCount);
-            this.Controls.Add(this.passwordBox11);
-            this.Controls.Add(this.buttonAdd);
-            this.Controls.Add(this.buttonShow3);
-            this.Controls.Add(this.labelNotes);
-            this.Controls.Add(this.passwordBox12);
-            this.Controls.Add(this.buttonRemove);
-            this.Controls.Add(this.buttonShow4);
-            this.Controls.Add(this.labelCategory);
-            this.Controls.Add(this.fourthEntryBox);
-            this.Controls.Add(this.buttonLock);
-            this.Controls.Add(this.buttonNext);
-            this.Controls.Add(this.labelHint);
-            this.Controls.Add(this.fifthEntryBox);
-            this.Controls.Add(this.buttonGenerate);
-            this.Controls.Add(this.buttonPrevious);
-            this.Controls.Add(this.labelSite3);
-            this.Controls.Add(this.passwordBox8);
-            this.Controls.Add(this.buttonUp);
-            this.Controls.Add(this.buttonSearch);
-            this.Controls.Add(this.labelUser3);
-            this.Controls.Add(this.firstEntryBox);
-            this.Controls.Add(this.buttonDown);
-            this.Controls.Add(this.buttonDelete);
+            this.Controls.Add(this.buttonSave2);
             this.Controls.Add(this.labelPassword3);
+            this.Controls.Add(this.passwordBox3);
+            this.Controls.Add(this.buttonShow3);
+            this.Controls.Add(this.buttonSave3);
+            this.Controls.Add(this.labelPassword4);
+            this.Controls.Add(this.passwordBox4);
+            this.Controls.Add(this.buttonShow4);
+            this.Controls.Add(this.buttonSave4);
+            this.Controls.Add(this.labelPassword5);
+            this.Controls.Add(this.passwordBox5);
+            this.Controls.Add(this.buttonShow5);
+            this.Controls.Add(this.buttonSave5);
+            this.Controls.Add(this.labelPassword6);
+            this.Controls.Add(this.passwordBox6);
+            this.Controls.Add(this.buttonShow6);
+            this.Controls.Add(this.buttonSave6);
+            this.Controls.Add(this.labelPassword7);
+            this.Controls.Add(this.passwordBox7);
+            this.Controls.Add(this.buttonShow7);
+            this.Controls.Add(this.buttonSave7);
+            this.Controls.Add(this.labelPassword8);
+            this.Controls.Add(this.passwordBox8);
+            this.Controls.Add(this.buttonShow8);
+            this.Controls.Add(this.buttonSave8);
+            this.Controls.Add(this.labelPassword9);
+            this.Controls.Add(this.passwordBox9);
+            this.Controls.Add(this.buttonShow9);
+            this.Controls.Add(this.buttonSave9);
+            this.Controls.Add(this.labelPassword10);
             this.Controls.Add(this.passwordBox10);
-            this.Controls.Add(this.buttonFirst);
-            this.Controls.Add(this.buttonSubmit);
+            this.Controls.Add(this.buttonShow10);
+            this.Controls.Add(this.buttonSave10);
             this.Controls.Add(this.labelTitle);
-            this.Controls.Add(this.labelSearch);
+            this.Controls.Add(this.labelUserName);
             this.Controls.Add(this.labelMessage);
-            this.Controls.Add(this.buttonSave);
-            this.Controls.Add(this.buttonMove);
-            this.Controls.Add(this.buttonSort);
-            this.Controls.Add(this.buttonHide);
-            this.Controls.Add(this.buttonReset);
+            this.Controls.Add(this.buttonSaveAll);
+            this.Controls.Add(this.buttonRename1);
+            this.Controls.Add(this.buttonRename2);
+            this.Controls.Add(this.buttonRename3);
+            this.Controls.Add(this.buttonAccountSettings);
             this.Controls.Add(this.buttonClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;

@@ -11,7 +11,7 @@ namespace PasswordStorer
     public partial class frmPasswords : Form
     {
 
-		private void OnFifthEntryPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		private void PasswordBox7KeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 			if (e.KeyCode == Keys.Up)
 			{
@@ -19,13 +19,13 @@ namespace PasswordStorer
 			}
 			if (e.KeyCode == Keys.Down)
 			{
-				this.fourthEntryBox.Focus();
+				this.passwordBox6.Focus();
 			}
 			if (e.KeyCode == Keys.Return)
 			{
 				// Only the trimmed text is encrypted, so leading and trailing spaces are never
 				// stored.
-				string text = this.fifthEntryBox.Text.Trim();
+				string text = this.passwordBox7.Text.Trim();
 				PasswordStorer.Properties.Settings.Default.TextSetting22 = CryptoHelper.Encrypt(text, true);
 				// Save runs before the message box, so "Settings Saved" appears only after Save
 				// returns. An exception from Save skips the confirmation.
@@ -34,15 +34,15 @@ namespace PasswordStorer
 			}
 		}
 
-		private void OnSecondEntryPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		private void PasswordBox8KeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 			if (e.KeyCode == Keys.Up)
 			{
-				this.firstEntryBox.Focus();
+				this.passwordBox9.Focus();
 			}
 			if (e.KeyCode == Keys.Down)
 			{
-				this.fifthEntryBox.Focus();
+				this.passwordBox7.Focus();
 			}
 			if (e.KeyCode == Keys.Return)
 			{
@@ -53,7 +53,7 @@ namespace PasswordStorer
 			}
 		}
 
-		private void OnFirstEntryPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		private void PasswordBox9KeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 			if (e.KeyCode == Keys.Up)
 			{
@@ -65,20 +65,20 @@ namespace PasswordStorer
 			}
 			if (e.KeyCode == Keys.Return)
 			{
-				string text = this.firstEntryBox.Text.Trim();
+				string text = this.passwordBox9.Text.Trim();
 				PasswordStorer.Properties.Settings.Default.TextSetting19 = CryptoHelper.Encrypt(text, true);
 				PasswordStorer.Properties.Settings.Default.Save();
 				MessageBox.Show("Settings Saved", "Password Storer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 		}
 
-		private void OnThirdEntryPreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+		private void PasswordBox10KeyDown(object sender, PreviewKeyDownEventArgs e)
 		{
 			// This field is the top of the arrow-key chain, so it has no Up target. Down leads on
-			// through firstEntryBox, passwordBox8, fifthEntryBox and fourthEntryBox.
+			// through passwordBox9, passwordBox8, passwordBox7 and passwordBox6.
 			if (e.KeyCode == Keys.Down)
 			{
-				this.firstEntryBox.Focus();
+				this.passwordBox9.Focus();
 			}
 			if (e.KeyCode == Keys.Return)
 			{

@@ -26,95 +26,95 @@ namespace PasswordStorer
                 // ColorSetting02 is the text colour for every label and button listed here. A
                 // control added to the form keeps its designer colour unless it is added to this
                 // list.
-                labelSite1.ForeColor = Settings.Default.ColorSetting02;
-                labelUser1.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword11.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword12.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword13.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword14.ForeColor = Settings.Default.ColorSetting02;
                 labelPassword1.ForeColor = Settings.Default.ColorSetting02;
-                labelSite2.ForeColor = Settings.Default.ColorSetting02;
-                labelUser2.ForeColor = Settings.Default.ColorSetting02;
                 labelPassword2.ForeColor = Settings.Default.ColorSetting02;
-                labelStatus.ForeColor = Settings.Default.ColorSetting02;
-                labelCount.ForeColor = Settings.Default.ColorSetting02;
-                labelNotes.ForeColor = Settings.Default.ColorSetting02;
-                labelCategory.ForeColor = Settings.Default.ColorSetting02;
-                labelHint.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword3.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword4.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword5.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword6.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword7.ForeColor = Settings.Default.ColorSetting02;
                 labelTitle.ForeColor = Settings.Default.ColorSetting02;
                 labelMessage.ForeColor = Settings.Default.ColorSetting02;
-                labelSite3.ForeColor = Settings.Default.ColorSetting02;
-                labelUser3.ForeColor = Settings.Default.ColorSetting02;
-                labelPassword3.ForeColor = Settings.Default.ColorSetting02;
-                labelSearch.ForeColor = Settings.Default.ColorSetting02;
-                buttonCopy1.ForeColor = Settings.Default.ColorSetting02;
-                buttonCopy2.ForeColor = Settings.Default.ColorSetting02;
-                buttonShow1.ForeColor = Settings.Default.ColorSetting02;
-                buttonCopy3.ForeColor = Settings.Default.ColorSetting02;
-                buttonShow2.ForeColor = Settings.Default.ColorSetting02;
-                buttonCopy4.ForeColor = Settings.Default.ColorSetting02;
-                buttonReset.ForeColor = Settings.Default.ColorSetting02;
-                buttonMove.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword8.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword9.ForeColor = Settings.Default.ColorSetting02;
+                labelPassword10.ForeColor = Settings.Default.ColorSetting02;
+                labelUserName.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave11.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave12.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave2.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave13.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave3.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave14.ForeColor = Settings.Default.ColorSetting02;
+                buttonAccountSettings.ForeColor = Settings.Default.ColorSetting02;
+                buttonRename1.ForeColor = Settings.Default.ColorSetting02;
                 buttonClose.ForeColor = Settings.Default.ColorSetting02;
-                buttonSort.ForeColor = Settings.Default.ColorSetting02;
-                buttonHide.ForeColor = Settings.Default.ColorSetting02;
-                buttonNext.ForeColor = Settings.Default.ColorSetting02;
-                buttonPrevious.ForeColor = Settings.Default.ColorSetting02;
-                buttonSearch.ForeColor = Settings.Default.ColorSetting02;
-                buttonCopy5.ForeColor = Settings.Default.ColorSetting02;
-                buttonShow3.ForeColor = Settings.Default.ColorSetting02;
-                buttonShow4.ForeColor = Settings.Default.ColorSetting02;
-                buttonSave.ForeColor = Settings.Default.ColorSetting02;
-                buttonDelete.ForeColor = Settings.Default.ColorSetting02;
+                buttonRename2.ForeColor = Settings.Default.ColorSetting02;
+                buttonRename3.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave6.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave7.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave8.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave1.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave4.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave5.ForeColor = Settings.Default.ColorSetting02;
+                buttonSaveAll.ForeColor = Settings.Default.ColorSetting02;
+                buttonSave9.ForeColor = Settings.Default.ColorSetting02;
             }
 
             if (Settings.Default.Buttons)
             {
                 // ColorSetting03 colours the same buttons as the list above. Both lists need the
                 // same additions.
-                buttonCopy1.BackColor = Settings.Default.ColorSetting03;
-                buttonCopy2.BackColor = Settings.Default.ColorSetting03;
-                buttonShow1.BackColor = Settings.Default.ColorSetting03;
-                buttonCopy3.BackColor = Settings.Default.ColorSetting03;
-                buttonShow2.BackColor = Settings.Default.ColorSetting03;
-                buttonCopy4.BackColor = Settings.Default.ColorSetting03;
-                buttonReset.BackColor = Settings.Default.ColorSetting03;
-                buttonMove.BackColor = Settings.Default.ColorSetting03;
+                buttonSave11.BackColor = Settings.Default.ColorSetting03;
+                buttonSave12.BackColor = Settings.Default.ColorSetting03;
+                buttonSave2.BackColor = Settings.Default.ColorSetting03;
+                buttonSave13.BackColor = Settings.Default.ColorSetting03;
+                buttonSave3.BackColor = Settings.Default.ColorSetting03;
+                buttonSave14.BackColor = Settings.Default.ColorSetting03;
+                buttonAccountSettings.BackColor = Settings.Default.ColorSetting03;
+                buttonRename1.BackColor = Settings.Default.ColorSetting03;
                 buttonClose.BackColor = Settings.Default.ColorSetting03;
-                buttonSort.BackColor = Settings.Default.ColorSetting03;
-                buttonHide.BackColor = Settings.Default.ColorSetting03;
-                buttonNext.BackColor = Settings.Default.ColorSetting03;
-                buttonPrevious.BackColor = Settings.Default.ColorSetting03;
-                buttonSearch.BackColor = Settings.Default.ColorSetting03;
-                buttonCopy5.BackColor = Settings.Default.ColorSetting03;
-                buttonShow3.BackColor = Settings.Default.ColorSetting03;
-                buttonShow4.BackColor = Settings.Default.ColorSetting03;
-                buttonSave.BackColor = Settings.Default.ColorSetting03;
-                buttonDelete.BackColor = Settings.Default.ColorSetting03;
+                buttonRename2.BackColor = Settings.Default.ColorSetting03;
+                buttonRename3.BackColor = Settings.Default.ColorSetting03;
+                buttonSave6.BackColor = Settings.Default.ColorSetting03;
+                buttonSave7.BackColor = Settings.Default.ColorSetting03;
+                buttonSave8.BackColor = Settings.Default.ColorSetting03;
+                buttonSave1.BackColor = Settings.Default.ColorSetting03;
+                buttonSave4.BackColor = Settings.Default.ColorSetting03;
+                buttonSave5.BackColor = Settings.Default.ColorSetting03;
+                buttonSaveAll.BackColor = Settings.Default.ColorSetting03;
+                buttonSave9.BackColor = Settings.Default.ColorSetting03;
             }
 
             if (Settings.Default.Textbox)
             {
                 // ColorSetting04 covers the entry boxes that are filled from settings below.
-                passwordBox15.BackColor = Settings.Default.ColorSetting04;
-                passwordBox122.BackColor = Settings.Default.ColorSetting04;
+                passwordBox11.BackColor = Settings.Default.ColorSetting04;
+                passwordBox12.BackColor = Settings.Default.ColorSetting04;
                 passwordBox13.BackColor = Settings.Default.ColorSetting04;
                 passwordBox14.BackColor = Settings.Default.ColorSetting04;
                 passwordBox1.BackColor = Settings.Default.ColorSetting04;
                 passwordBox2.BackColor = Settings.Default.ColorSetting04;
-                passwordBox102.BackColor = Settings.Default.ColorSetting04;
-                passwordBox11.BackColor = Settings.Default.ColorSetting04;
-                passwordBox12.BackColor = Settings.Default.ColorSetting04;
-                fourthEntryBox.BackColor = Settings.Default.ColorSetting04;
-                fifthEntryBox.BackColor = Settings.Default.ColorSetting04;
+                passwordBox3.BackColor = Settings.Default.ColorSetting04;
+                passwordBox4.BackColor = Settings.Default.ColorSetting04;
+                passwordBox5.BackColor = Settings.Default.ColorSetting04;
+                passwordBox6.BackColor = Settings.Default.ColorSetting04;
+                passwordBox7.BackColor = Settings.Default.ColorSetting04;
                 passwordBox8.BackColor = Settings.Default.ColorSetting04;
-                firstEntryBox.BackColor = Settings.Default.ColorSetting04;
+                passwordBox9.BackColor = Settings.Default.ColorSetting04;
                 passwordBox10.BackColor = Settings.Default.ColorSetting04;
             }
 
-            // TextSetting01 is decrypted and shown in labelSearch, followed by a fixed suffix
+            // TextSetting01 is decrypted and shown in labelUserName, followed by a fixed suffix
             // string.
             string pass1 = Settings.Default.TextSetting01.Trim();
             // The Boolean argument comes from comparing a looked-up number with zero. The same
             // pattern is used for every Encrypt and Decrypt call in this file.
             string pass2 = CryptoHelper.Decrypt(pass1, NumericConstants.Get(4312) != 0);
-            labelSearch.Text = string.Concat(pass2, StringConstants.Get(7645));
+            labelUserName.Text = string.Concat(pass2, StringConstants.Get(7645));
 
             // IsNullOrEmpty is mapped to 1 for a null or empty setting and 0 otherwise. The block
             // runs only when that number equals the looked-up constant. Each setting below uses
@@ -125,24 +125,24 @@ namespace PasswordStorer
                 // in the setting is never passed to Decrypt.
                 string storedText05 = Settings.Default.TextSetting05.Trim();
                 string plainText05 = CryptoHelper.Decrypt(storedText05, NumericConstants.Get(4320) != 0);
-                // TextSetting05 belongs to passwordBox15. SaveFirstPasswordClick writes the same
+                // TextSetting05 belongs to passwordBox11. SavePassword11 writes the same
                 // pair, so a change here must be matched there.
-                passwordBox15.Text = plainText05;
+                passwordBox11.Text = plainText05;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting06) ? 1 : 0) == NumericConstants.Get(4324))
             {
                 string storedText06 = Settings.Default.TextSetting06.Trim();
                 string plainText06 = CryptoHelper.Decrypt(storedText06, NumericConstants.Get(4328) != 0);
-                // TextSetting06 belongs to passwordBox122, matching SaveSecondPasswordClick.
-                passwordBox122.Text = plainText06;
+                // TextSetting06 belongs to passwordBox12, matching SavePassword12.
+                passwordBox12.Text = plainText06;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting07) ? 1 : 0) == NumericConstants.Get(4332))
             {
                 string storedText07 = Settings.Default.TextSetting07.Trim();
                 string plainText07 = CryptoHelper.Decrypt(storedText07, NumericConstants.Get(4336) != 0);
-                // TextSetting07 belongs to passwordBox13, matching SaveThirdPasswordClick.
+                // TextSetting07 belongs to passwordBox13, matching SavePassword13.
                 passwordBox13.Text = plainText07;
             }
 
@@ -150,7 +150,7 @@ namespace PasswordStorer
             {
                 string storedText08 = Settings.Default.TextSetting08.Trim();
                 string plainText08 = CryptoHelper.Decrypt(storedText08, NumericConstants.Get(4344) != 0);
-                // TextSetting08 belongs to passwordBox14, matching SaveFourthPasswordClick.
+                // TextSetting08 belongs to passwordBox14, matching SavePassword14.
                 passwordBox14.Text = plainText08;
             }
 
@@ -172,28 +172,28 @@ namespace PasswordStorer
             {
                 string storedText11 = Settings.Default.TextSetting11.Trim();
                 string plainText11 = CryptoHelper.Decrypt(storedText11, NumericConstants.Get(4368) != 0);
-                passwordBox102.Text = plainText11;
+                passwordBox3.Text = plainText11;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting12) ? 1 : 0) == NumericConstants.Get(4372))
             {
                 string storedText12 = Settings.Default.TextSetting12.Trim();
                 string plainText12 = CryptoHelper.Decrypt(storedText12, NumericConstants.Get(4376) != 0);
-                passwordBox11.Text = plainText12;
+                passwordBox4.Text = plainText12;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting13) ? 1 : 0) == NumericConstants.Get(4380))
             {
                 string storedText13 = Settings.Default.TextSetting13.Trim();
                 string plainText13 = CryptoHelper.Decrypt(storedText13, NumericConstants.Get(4384) != 0);
-                passwordBox12.Text = plainText13;
+                passwordBox5.Text = plainText13;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting14) ? 1 : 0) == NumericConstants.Get(4388))
             {
                 string storedText14 = Settings.Default.TextSetting14.Trim();
                 string plainText14 = CryptoHelper.Decrypt(storedText14, NumericConstants.Get(4392) != 0);
-                fourthEntryBox.Text = plainText14;
+                passwordBox6.Text = plainText14;
             }
 
             // TextSetting22 is loaded here, between TextSetting14 and TextSetting15. The order of
@@ -204,7 +204,7 @@ namespace PasswordStorer
                 // TextSetting18, 19 and 20.
                 string storedText22 = Settings.Default.TextSetting22;
                 string plainText22 = CryptoHelper.Decrypt(storedText22, NumericConstants.Get(4400) != 0);
-                fifthEntryBox.Text = plainText22;
+                passwordBox7.Text = plainText22;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting15) ? 1 : 0) == NumericConstants.Get(4404))
@@ -213,21 +213,21 @@ namespace PasswordStorer
                 string plainText15 = CryptoHelper.Decrypt(storedText15, NumericConstants.Get(4408) != 0);
                 // TextSetting15 to 17 fill labels rather than text boxes, so those values are
                 // shown but cannot be edited in place.
-                labelSite3.Text = plainText15;
+                labelPassword8.Text = plainText15;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting16) ? 1 : 0) == NumericConstants.Get(4412))
             {
                 string storedText16 = Settings.Default.TextSetting16.Trim();
                 string plainText16 = CryptoHelper.Decrypt(storedText16, NumericConstants.Get(4416) != 0);
-                labelUser3.Text = plainText16;
+                labelPassword9.Text = plainText16;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting17) ? 1 : 0) == NumericConstants.Get(4420))
             {
                 string storedText17 = Settings.Default.TextSetting17.Trim();
                 string plainText17 = CryptoHelper.Decrypt(storedText17, NumericConstants.Get(4424) != 0);
-                labelPassword3.Text = plainText17;
+                labelPassword10.Text = plainText17;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting18) ? 1 : 0) == NumericConstants.Get(4428))
@@ -241,7 +241,7 @@ namespace PasswordStorer
             {
                 string storedText19 = Settings.Default.TextSetting19;
                 string plainText19 = CryptoHelper.Decrypt(storedText19, NumericConstants.Get(4440) != 0);
-                firstEntryBox.Text = plainText19;
+                passwordBox9.Text = plainText19;
             }
 
             if ((string.IsNullOrEmpty(Settings.Default.TextSetting20) ? 1 : 0) == NumericConstants.Get(4444))
@@ -257,11 +257,11 @@ namespace PasswordStorer
         /// TextSetting05, then the settings are persisted and a confirmation is shown. The other
         /// entries are left untouched.
         /// </summary>
-        private void SaveFirstPasswordClick(object sender, EventArgs e)
+        private void SavePassword11(object sender, EventArgs e)
         {
             // Trimming drops leading and trailing spaces from the saved value. For example, "  abc
             // " is stored as the encryption of "abc".
-            string plainText = passwordBox15.Text.Trim();
+            string plainText = passwordBox11.Text.Trim();
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4452) != 0);
             // The setting has to be assigned before Save is called. Save persists the settings as
             // they are at that moment, so a later assignment would be lost when the program
@@ -275,11 +275,11 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// Same steps as SaveFirstPasswordClick, for passwordBox122 and TextSetting06.
+        /// Same steps as SavePassword11, for passwordBox12 and TextSetting06.
         /// </summary>
-        private void SaveSecondPasswordClick(object sender, EventArgs e)
+        private void SavePassword12(object sender, EventArgs e)
         {
-            string plainText = passwordBox122.Text.Trim();
+            string plainText = passwordBox12.Text.Trim();
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4464) != 0);
             Settings.Default.TextSetting06 = encryptedText;
             Settings.Default.Save();
@@ -287,9 +287,9 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// Same steps as SaveFirstPasswordClick, for passwordBox13 and TextSetting07.
+        /// Same steps as SavePassword11, for passwordBox13 and TextSetting07.
         /// </summary>
-        private void SaveThirdPasswordClick(object sender, EventArgs e)
+        private void SavePassword13(object sender, EventArgs e)
         {
             string plainText = passwordBox13.Text.Trim();
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4476) != 0);
@@ -299,9 +299,9 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// Same steps as SaveFirstPasswordClick, for passwordBox14 and TextSetting08.
+        /// Same steps as SavePassword11, for passwordBox14 and TextSetting08.
         /// </summary>
-        private void SaveFourthPasswordClick(object sender, EventArgs e)
+        private void SavePassword14(object sender, EventArgs e)
         {
             string plainText = passwordBox14.Text.Trim();
             string encryptedText = CryptoHelper.Encrypt(plainText, NumericConstants.Get(4488) != 0);

@@ -13,16 +13,16 @@ namespace PasswordStorer
 		/// </summary>
 		private void SaveAllClick(object sender, EventArgs args)
 		{
-			// Each box maps to the same setting its key handler writes (passwordBox15 to
-			// TextSetting05, passwordBox122 to TextSetting06, and so on). Change a pair here and
+			// Each box maps to the same setting its key handler writes (passwordBox11 to
+			// TextSetting05, passwordBox12 to TextSetting06, and so on). Change a pair here and
 			// in that handler together.
-			string a = this.passwordBox15.Text.Trim();
+			string a = this.passwordBox11.Text.Trim();
 			// Trim drops leading and trailing whitespace before encryption, so " abc " is stored
 			// as "abc". Each field takes its Encrypt flag from its own constant, so the flags can
 			// differ per field.
 			string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4732) != 0);
 			Properties.Settings.Default.TextSetting05 = value;
-			string b = this.passwordBox122.Text.Trim();
+			string b = this.passwordBox12.Text.Trim();
 			string value2 = CryptoHelper.Encrypt(b, NumericConstants.Get(4736) != 0);
 			Properties.Settings.Default.TextSetting06 = value2;
 			string c = this.passwordBox13.Text.Trim();
@@ -37,27 +37,27 @@ namespace PasswordStorer
 			string f = this.passwordBox2.Text.Trim();
 			string value6 = CryptoHelper.Encrypt(f, NumericConstants.Get(4752) != 0);
 			Properties.Settings.Default.TextSetting10 = value6;
-			string g = this.passwordBox102.Text.Trim();
+			string g = this.passwordBox3.Text.Trim();
 			string value7 = CryptoHelper.Encrypt(g, NumericConstants.Get(4756) != 0);
 			Properties.Settings.Default.TextSetting11 = value7;
-			string h = this.passwordBox11.Text.Trim();
+			string h = this.passwordBox4.Text.Trim();
 			string value8 = CryptoHelper.Encrypt(h, NumericConstants.Get(4760) != 0);
 			Properties.Settings.Default.TextSetting12 = value8;
-			string i = this.passwordBox12.Text.Trim();
+			string i = this.passwordBox5.Text.Trim();
 			string value9 = CryptoHelper.Encrypt(i, NumericConstants.Get(4764) != 0);
 			Properties.Settings.Default.TextSetting13 = value9;
-			string j = this.fourthEntryBox.Text.Trim();
+			string j = this.passwordBox6.Text.Trim();
 			string value10 = CryptoHelper.Encrypt(j, NumericConstants.Get(4768) != 0);
 			Properties.Settings.Default.TextSetting14 = value10;
-			string k = this.fifthEntryBox.Text.Trim();
+			string k = this.passwordBox7.Text.Trim();
 			string value11 = CryptoHelper.Encrypt(k, NumericConstants.Get(4772) != 0);
 			Properties.Settings.Default.TextSetting22 = value11;
-			// fifthEntryBox, passwordBox8, firstEntryBox and passwordBox10 are written here, but
+			// passwordBox7, passwordBox8, passwordBox9 and passwordBox10 are written here, but
 			// none of the key handlers below writes them.
 			string l = this.passwordBox8.Text.Trim();
 			string value12 = CryptoHelper.Encrypt(l, NumericConstants.Get(4776) != 0);
 			Properties.Settings.Default.TextSetting18 = value12;
-			string m = this.firstEntryBox.Text.Trim();
+			string m = this.passwordBox9.Text.Trim();
 			string value13 = CryptoHelper.Encrypt(m, NumericConstants.Get(4780) != 0);
 			Properties.Settings.Default.TextSetting19 = value13;
 			string n = this.passwordBox10.Text.Trim();
@@ -130,10 +130,9 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Bound to PreviewKeyDown. It reads passwordBox15 and writes TextSetting05, so the number
-		/// in the handler name is not the box it saves.
+		/// Bound to PreviewKeyDown. It reads passwordBox11 and writes TextSetting05.
 		/// </summary>
-		private void PasswordBox1KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox11KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			// These are separate ifs, not else-if. A key equal to more than one constant runs
 			// every matching branch.
@@ -141,11 +140,11 @@ namespace PasswordStorer
 			{
 				// The Focus result is ignored. If the target cannot take focus, focus stays in
 				// this box.
-				this.passwordBox122.Focus();
+				this.passwordBox12.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4792))
 			{
-				string a = this.passwordBox15.Text.Trim();
+				string a = this.passwordBox11.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4796) != 0);
 				Properties.Settings.Default.TextSetting05 = value;
 				// Save persists every setting, including any changed in memory but not yet saved,
@@ -156,12 +155,12 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Focus moves one step either way along passwordBox15, passwordBox122, passwordBox13,
-		/// passwordBox14, passwordBox1, passwordBox2, passwordBox102, passwordBox11, passwordBox12,
-		/// fourthEntryBox, fifthEntryBox. Reordering a field means editing both neighbours'
+		/// Focus moves one step either way along passwordBox11, passwordBox12, passwordBox13,
+		/// passwordBox14, passwordBox1, passwordBox2, passwordBox3, passwordBox4, passwordBox5,
+		/// passwordBox6, passwordBox7. Reordering a field means editing both neighbours'
 		/// handlers.
 		/// </summary>
-		private void PasswordBox2KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox12KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4808))
 			{
@@ -169,19 +168,19 @@ namespace PasswordStorer
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4812))
 			{
-				this.passwordBox15.Focus();
+				this.passwordBox11.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4816))
 			{
-				// Writes passwordBox122 into TextSetting06, the same pair SaveAllClick uses.
-				string a = this.passwordBox122.Text.Trim();
+				// Writes passwordBox12 into TextSetting06, the same pair SaveAllClick uses.
+				string a = this.passwordBox12.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4820) != 0);
 				Properties.Settings.Default.TextSetting06 = value;
 				Properties.Settings.Default.Save();
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4824), (MessageBoxIcon) NumericConstants.Get(4828));
 			}
 		}
-		private void PasswordBox3KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox13KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4832))
 			{
@@ -189,7 +188,7 @@ namespace PasswordStorer
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4836))
 			{
-				this.passwordBox122.Focus();
+				this.passwordBox12.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4840))
 			{
@@ -200,7 +199,7 @@ namespace PasswordStorer
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4848), (MessageBoxIcon) NumericConstants.Get(4852));
 			}
 		}
-		private void PasswordBox4KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox14KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4856))
 			{
@@ -219,7 +218,7 @@ namespace PasswordStorer
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4872), (MessageBoxIcon) NumericConstants.Get(4876));
 			}
 		}
-		private void PasswordBox5KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox1KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4880))
 			{
@@ -239,11 +238,11 @@ namespace PasswordStorer
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4896), (MessageBoxIcon) NumericConstants.Get(4900));
 			}
 		}
-		private void PasswordBox6KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox2KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4904))
 			{
-				this.passwordBox102.Focus();
+				this.passwordBox3.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4908))
 			{
@@ -259,13 +258,13 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Reads passwordBox102 and writes TextSetting11, despite the handler's name.
+		/// Reads passwordBox3 and writes TextSetting11.
 		/// </summary>
-		private void PasswordBox10KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox3KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4928))
 			{
-				this.passwordBox11.Focus();
+				this.passwordBox4.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4932))
 			{
@@ -273,45 +272,45 @@ namespace PasswordStorer
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4936))
 			{
-				string a = this.passwordBox102.Text.Trim();
+				string a = this.passwordBox3.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4940) != 0);
 				Properties.Settings.Default.TextSetting11 = value;
 				Properties.Settings.Default.Save();
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4944), (MessageBoxIcon) NumericConstants.Get(4948));
 			}
 		}
-		private void PasswordBox11KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox4KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4952))
 			{
-				this.passwordBox12.Focus();
+				this.passwordBox5.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4956))
 			{
-				this.passwordBox102.Focus();
+				this.passwordBox3.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4960))
 			{
-				string a = this.passwordBox11.Text.Trim();
+				string a = this.passwordBox4.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4964) != 0);
 				Properties.Settings.Default.TextSetting12 = value;
 				Properties.Settings.Default.Save();
 				System.Windows.Forms.MessageBox.Show(StringConstants.Get(7650), StringConstants.Get(6916), (MessageBoxButtons) NumericConstants.Get(4968), (MessageBoxIcon) NumericConstants.Get(4972));
 			}
 		}
-		private void PasswordBox12KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox5KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(4976))
 			{
-				this.fourthEntryBox.Focus();
+				this.passwordBox6.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4980))
 			{
-				this.passwordBox11.Focus();
+				this.passwordBox4.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(4984))
 			{
-				string a = this.passwordBox12.Text.Trim();
+				string a = this.passwordBox5.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(4988) != 0);
 				Properties.Settings.Default.TextSetting13 = value;
 				Properties.Settings.Default.Save();
@@ -319,22 +318,22 @@ namespace PasswordStorer
 			}
 		}
 		/// <summary>
-		/// Reads fourthEntryBox and writes TextSetting14. Its forward step goes to
-		/// fifthEntryBox, the end of the chain.
+		/// Reads passwordBox6 and writes TextSetting14. Its forward step goes to
+		/// passwordBox7, the end of the chain.
 		/// </summary>
-		private void PasswordBox13KeyDown(object sender, PreviewKeyDownEventArgs args)
+		private void PasswordBox6KeyDown(object sender, PreviewKeyDownEventArgs args)
 		{
 			if ((int)args.KeyCode == NumericConstants.Get(5000))
 			{
-				this.fifthEntryBox.Focus();
+				this.passwordBox7.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(5004))
 			{
-				this.passwordBox12.Focus();
+				this.passwordBox5.Focus();
 			}
 			if ((int)args.KeyCode == NumericConstants.Get(5008))
 			{
-				string a = this.fourthEntryBox.Text.Trim();
+				string a = this.passwordBox6.Text.Trim();
 				string value = CryptoHelper.Encrypt(a, NumericConstants.Get(5012) != 0);
 				Properties.Settings.Default.TextSetting14 = value;
 				Properties.Settings.Default.Save();

@@ -58,12 +58,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; passwordBox102 is stored under TextSetting11.
+        /// Same steps; passwordBox3 is stored under TextSetting11.
         /// </summary>
         private void SavePassword3(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = passwordBox102.Text.Trim();
+            String a = passwordBox3.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4524) != 0);
 
             //Add it to the settings and save it
@@ -76,12 +76,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; passwordBox11 is stored under TextSetting12.
+        /// Same steps; passwordBox4 is stored under TextSetting12.
         /// </summary>
         private void SavePassword4(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = passwordBox11.Text.Trim();
+            String a = passwordBox4.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4536) != 0);
 
             //Add it to the settings and save it
@@ -94,12 +94,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; passwordBox12 is stored under TextSetting13.
+        /// Same steps; passwordBox5 is stored under TextSetting13.
         /// </summary>
         private void SavePassword5(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = passwordBox12.Text.Trim();
+            String a = passwordBox5.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4548) != 0);
 
             //Add it to the settings and save it
@@ -112,12 +112,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; fourthEntryBox is stored under TextSetting14.
+        /// Same steps; passwordBox6 is stored under TextSetting14.
         /// </summary>
         private void SavePassword6(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = fourthEntryBox.Text.Trim();
+            String a = passwordBox6.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4560) != 0);
 
             //Add it to the settings and save it
@@ -130,12 +130,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; fifthEntryBox is stored under TextSetting22.
+        /// Same steps; passwordBox7 is stored under TextSetting22.
         /// </summary>
         private void SavePassword7(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = fifthEntryBox.Text.Trim();
+            String a = passwordBox7.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4572) != 0);
 
             //Add it to the settings and save it
@@ -166,12 +166,12 @@ namespace PasswordStorer
 
 
         /// <summary>
-        /// Same steps; firstEntryBox is stored under TextSetting19.
+        /// Same steps; passwordBox9 is stored under TextSetting19.
         /// </summary>
         private void SavePassword9(object sender, EventArgs e)
         {
             //Take the entered text then encrypt it
-            String a = firstEntryBox.Text.Trim();
+            String a = passwordBox9.Text.Trim();
             String b = CryptoHelper.Encrypt(a, NumericConstants.GetInt(4596) != 0);
 
             //Add it to the settings and save it
@@ -208,28 +208,28 @@ namespace PasswordStorer
         /// </summary>
         private void MaskPassword11(object sender, EventArgs e)
         {
-            passwordBox15.UseSystemPasswordChar = NumericConstants.GetInt(4620) != 0;
+            passwordBox11.UseSystemPasswordChar = NumericConstants.GetInt(4620) != 0;
         }
 
 
         private void ReapplyMaskPassword11(object sender, EventArgs e)
         {
-            passwordBox15.UseSystemPasswordChar = NumericConstants.GetInt(4624) != 0;
+            passwordBox11.UseSystemPasswordChar = NumericConstants.GetInt(4624) != 0;
         }
 
 
         /// <summary>
-        /// Same pattern as MaskPassword11, applied to passwordBox122.
+        /// Same pattern as MaskPassword11, applied to passwordBox12.
         /// </summary>
         private void MaskPassword12(object sender, EventArgs e)
         {
-            passwordBox122.UseSystemPasswordChar = NumericConstants.GetInt(4628) != 0;
+            passwordBox12.UseSystemPasswordChar = NumericConstants.GetInt(4628) != 0;
         }
 
 
         private void ReapplyMaskPassword12(object sender, EventArgs e)
         {
-            passwordBox122.UseSystemPasswordChar = NumericConstants.GetInt(4632) != 0;
+            passwordBox12.UseSystemPasswordChar = NumericConstants.GetInt(4632) != 0;
         }
 
 
@@ -286,61 +286,61 @@ namespace PasswordStorer
 
         private void MaskPassword3(object sender, EventArgs e)
         {
-            passwordBox102.UseSystemPasswordChar = NumericConstants.GetInt(4668) != 0;
+            passwordBox3.UseSystemPasswordChar = NumericConstants.GetInt(4668) != 0;
         }
 
 
         private void ReapplyMaskPassword3(object sender, EventArgs e)
         {
-            passwordBox102.UseSystemPasswordChar = NumericConstants.GetInt(4672) != 0;
+            passwordBox3.UseSystemPasswordChar = NumericConstants.GetInt(4672) != 0;
         }
 
 
         private void MaskPassword4(object sender, EventArgs e)
         {
-            passwordBox11.UseSystemPasswordChar = NumericConstants.GetInt(4676) != 0;
+            passwordBox4.UseSystemPasswordChar = NumericConstants.GetInt(4676) != 0;
         }
 
 
         private void ReapplyMaskPassword4(object sender, EventArgs e)
         {
-            passwordBox11.UseSystemPasswordChar = NumericConstants.GetInt(4680) != 0;
+            passwordBox4.UseSystemPasswordChar = NumericConstants.GetInt(4680) != 0;
         }
 
 
         private void MaskPassword5(object sender, EventArgs e)
         {
-            passwordBox12.UseSystemPasswordChar = NumericConstants.GetInt(4684) != 0;
+            passwordBox5.UseSystemPasswordChar = NumericConstants.GetInt(4684) != 0;
         }
 
 
         private void ReapplyMaskPassword5(object sender, EventArgs e)
         {
-            passwordBox12.UseSystemPasswordChar = NumericConstants.GetInt(4688) != 0;
+            passwordBox5.UseSystemPasswordChar = NumericConstants.GetInt(4688) != 0;
         }
 
 
         private void MaskPassword6(object sender, EventArgs e)
         {
-            fourthEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4692) != 0;
+            passwordBox6.UseSystemPasswordChar = NumericConstants.GetInt(4692) != 0;
         }
 
 
         private void ReapplyMaskPassword6(object sender, EventArgs e)
         {
-            fourthEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4696) != 0;
+            passwordBox6.UseSystemPasswordChar = NumericConstants.GetInt(4696) != 0;
         }
 
 
         private void MaskPassword7(object sender, EventArgs e)
         {
-            fifthEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4700) != 0;
+            passwordBox7.UseSystemPasswordChar = NumericConstants.GetInt(4700) != 0;
         }
 
 
         private void ReapplyMaskPassword7(object sender, EventArgs e)
         {
-            fifthEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4704) != 0;
+            passwordBox7.UseSystemPasswordChar = NumericConstants.GetInt(4704) != 0;
         }
 
 
@@ -358,13 +358,13 @@ namespace PasswordStorer
 
         private void MaskPassword9(object sender, EventArgs e)
         {
-            firstEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4716) != 0;
+            passwordBox9.UseSystemPasswordChar = NumericConstants.GetInt(4716) != 0;
         }
 
 
         private void ReapplyMaskPassword9(object sender, EventArgs e)
         {
-            firstEntryBox.UseSystemPasswordChar = NumericConstants.GetInt(4720) != 0;
+            passwordBox9.UseSystemPasswordChar = NumericConstants.GetInt(4720) != 0;
         }
 
 

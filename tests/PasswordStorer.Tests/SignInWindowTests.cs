@@ -37,7 +37,7 @@ namespace PasswordStorer.Tests
             using (var form = Ui.SignInWindow("name", "pass"))
             {
                 string signedIn = null;
-                var texts = Ui.Run(form.SignIn, Ui.Dialog<frmPasswords>(v => signedIn = Ui.Get<Label>(v, "labelSearch").Text));
+                var texts = Ui.Run(form.SignIn, Ui.Dialog<frmPasswords>(v => signedIn = Ui.Get<Label>(v, "labelUserName").Text));
                 Assert.Empty(texts);
                 Assert.Equal("name", signedIn);
                 Assert.Equal("", Ui.Get<TextBox>(form, "txtPassword").Text);

@@ -12,20 +12,20 @@ namespace PasswordStorer.Tests
         // Each box of the vault with its save button, its show button and the setting it is kept in.
         private static readonly string[][] Rows =
         {
-            new[] { "passwordBox15", "buttonCopy1", "buttonReveal", "TextSetting05" },
-            new[] { "passwordBox122", "buttonCopy2", "buttonExport", "TextSetting06" },
-            new[] { "passwordBox13", "buttonCopy3", "buttonImport", "TextSetting07" },
-            new[] { "passwordBox14", "buttonCopy4", "buttonRefresh", "TextSetting08" },
-            new[] { "passwordBox1", "buttonCopy5", "buttonBackup", "TextSetting09" },
-            new[] { "passwordBox2", "buttonShow1", "buttonRestore", "TextSetting10" },
-            new[] { "passwordBox102", "buttonShow2", "buttonEdit", "TextSetting11" },
-            new[] { "passwordBox11", "buttonShow3", "buttonAdd", "TextSetting12" },
-            new[] { "passwordBox12", "buttonShow4", "buttonRemove", "TextSetting13" },
-            new[] { "fourthEntryBox", "buttonNext", "buttonLock", "TextSetting14" },
-            new[] { "fifthEntryBox", "buttonPrevious", "buttonGenerate", "TextSetting22" },
-            new[] { "passwordBox8", "buttonSearch", "buttonUp", "TextSetting18" },
-            new[] { "firstEntryBox", "buttonDelete", "buttonDown", "TextSetting19" },
-            new[] { "passwordBox10", "buttonSubmit", "buttonFirst", "TextSetting20" },
+            new[] { "passwordBox11", "buttonSave11", "buttonShow11", "TextSetting05" },
+            new[] { "passwordBox12", "buttonSave12", "buttonShow12", "TextSetting06" },
+            new[] { "passwordBox13", "buttonSave13", "buttonShow13", "TextSetting07" },
+            new[] { "passwordBox14", "buttonSave14", "buttonShow14", "TextSetting08" },
+            new[] { "passwordBox1", "buttonSave1", "buttonShow1", "TextSetting09" },
+            new[] { "passwordBox2", "buttonSave2", "buttonShow2", "TextSetting10" },
+            new[] { "passwordBox3", "buttonSave3", "buttonShow3", "TextSetting11" },
+            new[] { "passwordBox4", "buttonSave4", "buttonShow4", "TextSetting12" },
+            new[] { "passwordBox5", "buttonSave5", "buttonShow5", "TextSetting13" },
+            new[] { "passwordBox6", "buttonSave6", "buttonShow6", "TextSetting14" },
+            new[] { "passwordBox7", "buttonSave7", "buttonShow7", "TextSetting22" },
+            new[] { "passwordBox8", "buttonSave8", "buttonShow8", "TextSetting18" },
+            new[] { "passwordBox9", "buttonSave9", "buttonShow9", "TextSetting19" },
+            new[] { "passwordBox10", "buttonSave10", "buttonShow10", "TextSetting20" },
         };
 
         private static frmPasswords Open()
@@ -58,11 +58,11 @@ namespace PasswordStorer.Tests
             Assert.Equal(Enumerable.Range(0, Rows.Length).Select(i => "entry " + i), Stored());
             using (var vault = Open())
             {
-                Assert.Equal("name", Ui.Get<Label>(vault, "labelSearch").Text);
-                Assert.Equal(new[] { "Bank", "Mail", "Games" }, new[] { "labelSite3", "labelUser3", "labelPassword3" }.Select(l => Ui.Get<Label>(vault, l).Text));
+                Assert.Equal("name", Ui.Get<Label>(vault, "labelUserName").Text);
+                Assert.Equal(new[] { "Bank", "Mail", "Games" }, new[] { "labelPassword8", "labelPassword9", "labelPassword10" }.Select(l => Ui.Get<Label>(vault, l).Text));
                 Assert.Equal(Color.Red.ToArgb(), vault.BackColor.ToArgb());
-                Assert.Equal(Color.Green.ToArgb(), Ui.Get<Label>(vault, "labelSite1").ForeColor.ToArgb());
-                Assert.Equal(Color.Blue.ToArgb(), Ui.Get<Button>(vault, "buttonCopy1").BackColor.ToArgb());
+                Assert.Equal(Color.Green.ToArgb(), Ui.Get<Label>(vault, "labelPassword11").ForeColor.ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), Ui.Get<Button>(vault, "buttonSave11").BackColor.ToArgb());
                 Assert.Equal(Color.Yellow.ToArgb(), Ui.Get<TextBox>(vault, "passwordBox10").BackColor.ToArgb());
             }
         }
@@ -97,9 +97,9 @@ namespace PasswordStorer.Tests
             Ui.Account();
             var chains = new[]
             {
-                new[] { "passwordBox15", "passwordBox122", "passwordBox13", "passwordBox14", "passwordBox1", "passwordBox2",
-                    "passwordBox102", "passwordBox11", "passwordBox12", "fourthEntryBox", "fifthEntryBox" },
-                new[] { "passwordBox10", "firstEntryBox", "passwordBox8", "fifthEntryBox", "fourthEntryBox" },
+                new[] { "passwordBox11", "passwordBox12", "passwordBox13", "passwordBox14", "passwordBox1", "passwordBox2",
+                    "passwordBox3", "passwordBox4", "passwordBox5", "passwordBox6", "passwordBox7" },
+                new[] { "passwordBox10", "passwordBox9", "passwordBox8", "passwordBox7", "passwordBox6" },
             };
             using (var vault = Open())
             {
@@ -125,7 +125,7 @@ namespace PasswordStorer.Tests
             {
                 foreach (var row in Rows) Ui.Get<TextBox>(vault, row[0]).Text = "all " + row[0];
                 bool told = false;
-                Ui.Run(Ui.Get<Button>(vault, "buttonSave").PerformClick, Ui.Dialog<frmsavedall>(f => told = true));
+                Ui.Run(Ui.Get<Button>(vault, "buttonSaveAll").PerformClick, Ui.Dialog<frmsavedall>(f => told = true));
                 Assert.True(told);
             }
             Assert.Equal(Rows.Select(row => "all " + row[0]), Stored());
@@ -155,9 +155,9 @@ namespace PasswordStorer.Tests
             Ui.Account();
             using (var vault = Open())
             {
-                Ui.Run(Ui.Get<Button>(vault, "buttonMove").PerformClick, Ui.Dialog<frmnew1>(f => { }));
-                Ui.Run(Ui.Get<Button>(vault, "buttonSort").PerformClick, Ui.Dialog<frmnew2>(f => { }));
-                Ui.Run(Ui.Get<Button>(vault, "buttonHide").PerformClick, Ui.Dialog<frmnew3>(f => { }));
+                Ui.Run(Ui.Get<Button>(vault, "buttonRename1").PerformClick, Ui.Dialog<frmnew1>(f => { }));
+                Ui.Run(Ui.Get<Button>(vault, "buttonRename2").PerformClick, Ui.Dialog<frmnew2>(f => { }));
+                Ui.Run(Ui.Get<Button>(vault, "buttonRename3").PerformClick, Ui.Dialog<frmnew3>(f => { }));
             }
             var first = new frmnew1();
             first.Show();
@@ -173,7 +173,7 @@ namespace PasswordStorer.Tests
             Ui.Get<TextBox>(third, "txtName").Text = "Games";
             Assert.Single(Ui.Run(Ui.Get<Button>(third, "btnRename").PerformClick));
             using (var vault = Open())
-                Assert.Equal(new[] { "Bank", "Mail", "Games" }, new[] { "labelSite3", "labelUser3", "labelPassword3" }.Select(l => Ui.Get<Label>(vault, l).Text));
+                Assert.Equal(new[] { "Bank", "Mail", "Games" }, new[] { "labelPassword8", "labelPassword9", "labelPassword10" }.Select(l => Ui.Get<Label>(vault, l).Text));
         }
 
         [Fact]
@@ -182,7 +182,7 @@ namespace PasswordStorer.Tests
             Ui.Account();
             bool asked = false;
             using (var vault = Open())
-                Ui.Run(Ui.Get<Button>(vault, "buttonReset").PerformClick, Ui.Dialog<frmCurrentPass>(f => asked = true));
+                Ui.Run(Ui.Get<Button>(vault, "buttonAccountSettings").PerformClick, Ui.Dialog<frmCurrentPass>(f => asked = true));
             Assert.True(asked);
             foreach (var typed in new[] { "pass", "wrong" })
             {
