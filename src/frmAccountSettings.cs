@@ -20,7 +20,7 @@ namespace PasswordStorer
 		/// Each colour group is applied only when its flag is set; otherwise the designer colours
 		/// remain.
 		/// </summary>
-		private void Form1_Load(Object sender, EventArgs e)
+		private void frmAccountSettings_Load(Object sender, EventArgs e)
 		{
 			if ((PasswordStorer.Properties.Settings.Default.Background))
 			{
@@ -108,7 +108,7 @@ namespace PasswordStorer
 					// The stored picture, picked now or before, is loaded again before saving; if it
 					// fails, the user decides whether to save without a picture.
 					pic_pic.Load(PasswordStorer.Properties.Settings.Default.TextSetting21);
-					CHangeAlpha();
+					SaveChanges();
 				}
 				catch
 				{
@@ -118,7 +118,7 @@ namespace PasswordStorer
 					{
 						PasswordStorer.Properties.Settings.Default.TextSetting21 = ""; 
 						PasswordStorer.Properties.Settings.Default.Save();
-						CHangeAlpha();
+						SaveChanges();
 
 					}
 					else
@@ -127,7 +127,7 @@ namespace PasswordStorer
 				}
 			}
 		}
-		public void CHangeAlpha()
+		public void SaveChanges()
 		{
 			string Blank = "";
 			// The four stored values are blanked and saved before any encryption runs, so if an
@@ -215,22 +215,22 @@ namespace PasswordStorer
 				Change();
 			}
 		}
-		void btn_change_MouseDown(Object sender, MouseEventArgs e)
+		void btn_showPassword_MouseDown(Object sender, MouseEventArgs e)
 		{
 			tb_password.UseSystemPasswordChar = false;
 		}
-		void btn_change_MouseUp(Object sender, MouseEventArgs e)
+		void btn_showPassword_MouseUp(Object sender, MouseEventArgs e)
 		{
 			tb_password.UseSystemPasswordChar = true;
 		}
 		/// <summary>
-		/// Btn_pic, not btn_pic, reveals tb_Username2 only while the mouse button is held.
+		/// btn_showUsername2 reveals tb_Username2 only while the mouse button is held.
 		/// </summary>
-		void Btn_pic_MouseDown(Object sender, MouseEventArgs e)
+		void btn_showUsername2_MouseDown(Object sender, MouseEventArgs e)
 		{
 			tb_Username2.UseSystemPasswordChar = false;
 		}
-		void Btn_pic_MouseUp(Object sender, MouseEventArgs e)
+		void btn_showUsername2_MouseUp(Object sender, MouseEventArgs e)
 		{
 			tb_Username2.UseSystemPasswordChar = true;
 		}
@@ -252,8 +252,8 @@ namespace PasswordStorer
             this.label3 = new System.Windows.Forms.Label();
             this.btn_ok = new System.Windows.Forms.Button();
             this.ofd_DP = new System.Windows.Forms.OpenFileDialog();
-            this.btn_change = new System.Windows.Forms.Button();
-            this.Btn_pic = new System.Windows.Forms.Button();
+            this.btn_showPassword = new System.Windows.Forms.Button();
+            this.btn_showUsername2 = new System.Windows.Forms.Button();
             this.grp_Name.SuspendLayout();
             this.grp_password.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pic_pic)).BeginInit();
@@ -261,7 +261,7 @@ namespace PasswordStorer
             // 
             // grp_Name
             // 
-            this.grp_Name.Controls.Add(this.Btn_pic);
+            this.grp_Name.Controls.Add(this.btn_showUsername2);
             this.grp_Name.Controls.Add(this.label2);
             this.grp_Name.Controls.Add(this.label4);
             this.grp_Name.Controls.Add(this.tb_Username);
@@ -320,7 +320,7 @@ namespace PasswordStorer
             // 
             // grp_password
             // 
-            this.grp_password.Controls.Add(this.btn_change);
+            this.grp_password.Controls.Add(this.btn_showPassword);
             this.grp_password.Controls.Add(this.pic_pic);
             this.grp_password.Controls.Add(this.btn_pic);
             this.grp_password.Controls.Add(this.label5);
@@ -436,33 +436,33 @@ namespace PasswordStorer
             this.ofd_DP.FileName = "ofd_DP";
             this.ofd_DP.Filter = "jpg files(*.jpg)|*.jpg|bmp files(*.bmp)|*.bmp|png files(*.png)|*.png";
             // 
-            // btn_change
+            // btn_showPassword
             // 
-            this.btn_change.BackgroundImage = ImageResources.show_pass;
-            this.btn_change.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.btn_change.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btn_change.ForeColor = System.Drawing.SystemColors.Control;
-            this.btn_change.Location = new System.Drawing.Point(294, 60);
-            this.btn_change.Name = "btn_change";
-            this.btn_change.Size = new System.Drawing.Size(33, 32);
-            this.btn_change.TabIndex = 3;
-            this.btn_change.UseVisualStyleBackColor = true;
-            this.btn_change.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_change_MouseDown);
-            this.btn_change.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btn_change_MouseUp);
+            this.btn_showPassword.BackgroundImage = ImageResources.show_pass;
+            this.btn_showPassword.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btn_showPassword.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_showPassword.ForeColor = System.Drawing.SystemColors.Control;
+            this.btn_showPassword.Location = new System.Drawing.Point(294, 60);
+            this.btn_showPassword.Name = "btn_showPassword";
+            this.btn_showPassword.Size = new System.Drawing.Size(33, 32);
+            this.btn_showPassword.TabIndex = 3;
+            this.btn_showPassword.UseVisualStyleBackColor = true;
+            this.btn_showPassword.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_showPassword_MouseDown);
+            this.btn_showPassword.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btn_showPassword_MouseUp);
             // 
-            // Btn_pic
+            // btn_showUsername2
             // 
-            this.Btn_pic.BackgroundImage = ImageResources.show_pass;
-            this.Btn_pic.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.Btn_pic.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Btn_pic.ForeColor = System.Drawing.SystemColors.Control;
-            this.Btn_pic.Location = new System.Drawing.Point(456, 122);
-            this.Btn_pic.Name = "Btn_pic";
-            this.Btn_pic.Size = new System.Drawing.Size(34, 30);
-            this.Btn_pic.TabIndex = 15;
-            this.Btn_pic.UseVisualStyleBackColor = true;
-            this.Btn_pic.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Btn_pic_MouseDown);
-            this.Btn_pic.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Btn_pic_MouseUp);
+            this.btn_showUsername2.BackgroundImage = ImageResources.show_pass;
+            this.btn_showUsername2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btn_showUsername2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_showUsername2.ForeColor = System.Drawing.SystemColors.Control;
+            this.btn_showUsername2.Location = new System.Drawing.Point(456, 122);
+            this.btn_showUsername2.Name = "btn_showUsername2";
+            this.btn_showUsername2.Size = new System.Drawing.Size(34, 30);
+            this.btn_showUsername2.TabIndex = 15;
+            this.btn_showUsername2.UseVisualStyleBackColor = true;
+            this.btn_showUsername2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_showUsername2_MouseDown);
+            this.btn_showUsername2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btn_showUsername2_MouseUp);
             // 
             // frmAccountSettings
             // 
@@ -480,7 +480,7 @@ namespace PasswordStorer
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Account Settings";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmAccountSettings_Load);
             this.grp_Name.ResumeLayout(false);
             this.grp_Name.PerformLayout();
             this.grp_password.ResumeLayout(false);
@@ -504,8 +504,8 @@ namespace PasswordStorer
 		Button btn_pic;
 		Label label5;
 		OpenFileDialog ofd_DP;
-        private System.Windows.Forms.Button Btn_pic;
-        private System.Windows.Forms.Button btn_change;
+        private System.Windows.Forms.Button btn_showUsername2;
+        private System.Windows.Forms.Button btn_showPassword;
 		private System.ComponentModel.IContainer components = null;
     }
 }

@@ -11,22 +11,22 @@ namespace PasswordStorer
     public class frmLicense : Form
     {
         private SpeechSynthesizer synthesizer;
-        private bool ExitOnEscape;
+        private bool synthesizerCreated;
         private System.ComponentModel.IContainer components;
-        private Label label79;
-        private Button button80;
-        private Button button79;
+        private Label lblText;
+        private Button btnTestSound;
+        private Button btnCancel;
 
         public frmLicense()
         {
-            this.ExitOnEscape = false;
+            this.synthesizerCreated = false;
             this.components = null;
             this.InitializeComponent();
         }
 
-        private void button79_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (this.ExitOnEscape)
+            if (this.synthesizerCreated)
             {
                 this.synthesizer.Dispose();
                 this.Close();
@@ -35,13 +35,13 @@ namespace PasswordStorer
                 this.Close();
         }
 
-        private void button80_Click(object sender, EventArgs e)
+        private void btnTestSound_Click(object sender, EventArgs e)
         {
             // Each click disposes the synthesizer, including the one created on load, and makes
             // a new one, which Cancel disposes.
             this.synthesizer.Dispose();
             this.synthesizer = new SpeechSynthesizer();
-            this.ExitOnEscape = true;
+            this.synthesizerCreated = true;
             // SpeakAsync returns at once, so the dialog stays responsive while the phrase plays.
             this.synthesizer.SpeakAsync("Color changed");
         }
@@ -49,73 +49,73 @@ namespace PasswordStorer
         private void frmLicense_Load(object sender, EventArgs e)
         {
             this.synthesizer = new SpeechSynthesizer();
-            this.ExitOnEscape = true;
+            this.synthesizerCreated = true;
             // Each colour group is applied only when its flag is set; otherwise the designer
             // colours remain.
             if (PasswordStorer.Properties.Settings.Default.Background)
                 BackColor = PasswordStorer.Properties.Settings.Default.ColorSetting01;
             if (PasswordStorer.Properties.Settings.Default.Foreground)
             {
-                label79.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
-                button79.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
-                button80.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
+                lblText.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
+                btnCancel.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
+                btnTestSound.ForeColor = PasswordStorer.Properties.Settings.Default.ColorSetting02;
             }
             if (PasswordStorer.Properties.Settings.Default.Buttons)
             {
-                button80.BackColor = PasswordStorer.Properties.Settings.Default.ColorSetting03;
-                button79.BackColor = PasswordStorer.Properties.Settings.Default.ColorSetting03;
+                btnTestSound.BackColor = PasswordStorer.Properties.Settings.Default.ColorSetting03;
+                btnCancel.BackColor = PasswordStorer.Properties.Settings.Default.ColorSetting03;
             }
         }
 
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager manager = new System.ComponentModel.ComponentResourceManager(typeof(frmLicense));
-            this.label79 = new Label();
-            this.button79 = new Button();
-            this.button80 = new Button();
+            this.lblText = new Label();
+            this.btnCancel = new Button();
+            this.btnTestSound = new Button();
             base.SuspendLayout();
-            this.label79.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            this.label79.AutoSize = true;
-            this.label79.Font = new System.Drawing.Font("Verdana", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.label79.ForeColor = System.Drawing.Color.FromArgb(0x1c, 0x3f, 0x97);
-            this.label79.Location = new System.Drawing.Point(13, 13);
-            this.label79.Name = "label1";
-            this.label79.Size = new System.Drawing.Size(0x241, 0x19);
-            this.label79.TabIndex = 2;
-            this.label79.Text = manager.GetString("label79.Text");
-            this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.button79.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            this.button79.BackColor = System.Drawing.Color.Transparent;
-            this.button79.Cursor = Cursors.Hand;
-            this.button79.FlatStyle = FlatStyle.Flat;
-            this.button79.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.button79.ForeColor = System.Drawing.Color.DimGray;
-            this.button79.Location = new System.Drawing.Point(0x1da, 0xca);
-            this.button79.Name = "button79";
-            this.button79.Size = new System.Drawing.Size(0x4e, 0x23);
-            this.button79.TabIndex = 3;
-            this.button79.Text = "&Cancel";
-            this.button79.UseVisualStyleBackColor = true;
-            this.button79.Click += new System.EventHandler(this.button79_Click);
-            this.button80.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
-            this.button80.BackColor = System.Drawing.Color.Transparent;
-            this.button80.Cursor = Cursors.Hand;
-            this.button80.FlatStyle = FlatStyle.Flat;
-            this.button80.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.button80.ForeColor = System.Drawing.Color.DimGray;
-            this.button80.Location = new System.Drawing.Point(0x88, 0xc9);
-            this.button80.Name = "button80";
-            this.button80.Size = new System.Drawing.Size(0xae, 0x23);
-            this.button80.TabIndex = 4;
-            this.button80.Text = "Test Sound";
-            this.button80.UseVisualStyleBackColor = true;
-            this.button80.Click += new System.EventHandler(this.button80_Click);
+            this.lblText.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            this.lblText.AutoSize = true;
+            this.lblText.Font = new System.Drawing.Font("Verdana", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblText.ForeColor = System.Drawing.Color.FromArgb(0x1c, 0x3f, 0x97);
+            this.lblText.Location = new System.Drawing.Point(13, 13);
+            this.lblText.Name = "label1";
+            this.lblText.Size = new System.Drawing.Size(0x241, 0x19);
+            this.lblText.TabIndex = 2;
+            this.lblText.Text = manager.GetString("lblText.Text");
+            this.lblText.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnCancel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
+            this.btnCancel.BackColor = System.Drawing.Color.Transparent;
+            this.btnCancel.Cursor = Cursors.Hand;
+            this.btnCancel.FlatStyle = FlatStyle.Flat;
+            this.btnCancel.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnCancel.ForeColor = System.Drawing.Color.DimGray;
+            this.btnCancel.Location = new System.Drawing.Point(0x1da, 0xca);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(0x4e, 0x23);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "&Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnTestSound.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
+            this.btnTestSound.BackColor = System.Drawing.Color.Transparent;
+            this.btnTestSound.Cursor = Cursors.Hand;
+            this.btnTestSound.FlatStyle = FlatStyle.Flat;
+            this.btnTestSound.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnTestSound.ForeColor = System.Drawing.Color.DimGray;
+            this.btnTestSound.Location = new System.Drawing.Point(0x88, 0xc9);
+            this.btnTestSound.Name = "btnTestSound";
+            this.btnTestSound.Size = new System.Drawing.Size(0xae, 0x23);
+            this.btnTestSound.TabIndex = 4;
+            this.btnTestSound.Text = "Test Sound";
+            this.btnTestSound.UseVisualStyleBackColor = true;
+            this.btnTestSound.Click += new System.EventHandler(this.btnTestSound_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(7f, 15f);
             this.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x252, 0xed);
-            base.Controls.Add(this.button80);
-            base.Controls.Add(this.button79);
-            base.Controls.Add(this.label79);
+            base.Controls.Add(this.btnTestSound);
+            base.Controls.Add(this.btnCancel);
+            base.Controls.Add(this.lblText);
             base.FormBorderStyle = FormBorderStyle.FixedSingle;
             base.Icon = (System.Drawing.Icon) manager.GetObject("$this.Icon");
             base.MaximizeBox = false;

@@ -38,14 +38,14 @@ namespace PasswordStorer
                 lblConfirm.ForeColor = Properties.Settings.Default.ColorSetting02;
                 lblPasswordHi.ForeColor = Properties.Settings.Default.ColorSetting02;
                 lblPicture.ForeColor = Properties.Settings.Default.ColorSetting02;
-                btnGiveUp.ForeColor = Properties.Settings.Default.ColorSetting02;
-                btnExit.ForeColor = Properties.Settings.Default.ColorSetting02;
+                btnBrowse.ForeColor = Properties.Settings.Default.ColorSetting02;
+                btnCreate.ForeColor = Properties.Settings.Default.ColorSetting02;
             }
 
             if (Properties.Settings.Default.Buttons == true)
             {
-                btnGiveUp.BackColor = Properties.Settings.Default.ColorSetting03;
-                btnExit.BackColor = Properties.Settings.Default.ColorSetting03;
+                btnBrowse.BackColor = Properties.Settings.Default.ColorSetting03;
+                btnCreate.BackColor = Properties.Settings.Default.ColorSetting03;
             }
 
             if (Properties.Settings.Default.Textbox == true)
@@ -63,7 +63,7 @@ namespace PasswordStorer
         /// focus, and nothing is saved. Only when all four are filled and the confirmation matches
         /// does it check the picture and create the account.
         /// </summary>
-        public void SignUpBeta()
+        public void SignUp()
         {
             // Checking to see if you have something in the fields
             if (string.IsNullOrWhiteSpace((this.txtUserName.Text)))
@@ -113,7 +113,7 @@ namespace PasswordStorer
                     // FileName still holds its designer value, and a path that cannot be loaded
                     // goes to the catch below.
                     picAccount.Load(openFileDialog1.FileName);
-                    SignUpAlpha();
+                    CreateAccount();
                 }
                 catch
                 {
@@ -124,13 +124,12 @@ namespace PasswordStorer
                         // stored path. Choosing No saves nothing and leaves the form open.
                         Properties.Settings.Default.TextSetting21 = "";
                         Properties.Settings.Default.Save();
-                        SignUpAlpha();
+                        CreateAccount();
                     }
                     else
                     {
-                        // btnGiveUp is wired to btnBrowse_Click, so focus lands on the picture
-                        // browse button.
-                        this.btnGiveUp.Focus();
+                        // Focus lands on the picture browse button.
+                        this.btnBrowse.Focus();
                         return;
                     }
 
@@ -140,10 +139,10 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// Assumes SignUpBeta has already checked that all four fields are filled. It wipes the
+        /// Assumes SignUp has already checked that all four fields are filled. It wipes the
         /// stored entries, writes the encrypted fields, then closes the form.
         /// </summary>
-        public void SignUpAlpha()
+        public void CreateAccount()
         {
             // Initializtion
             string initValue = "";
@@ -196,11 +195,11 @@ namespace PasswordStorer
         }
 
         /// <summary>
-        /// This button's click runs the sign-up check, not a plain close.
+        /// This button's click runs the sign-up check.
         /// </summary>
-        private void btnExit_Click(object sender, EventArgs e)
+        private void btnCreate_Click(object sender, EventArgs e)
         {
-            SignUpBeta();
+            SignUp();
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -236,7 +235,7 @@ namespace PasswordStorer
             }
             if (e.KeyCode == (Keys.Enter))
             {
-                SignUpBeta();
+                SignUp();
             }
         }
 
@@ -253,7 +252,7 @@ namespace PasswordStorer
             }
             if (e.KeyCode == (Keys.Enter))
             {
-                SignUpBeta();
+                SignUp();
             }
         }
 
@@ -270,7 +269,7 @@ namespace PasswordStorer
             }
             if (e.KeyCode == (Keys.Enter))
             {
-                SignUpBeta();
+                SignUp();
             }
         }
 
@@ -282,14 +281,14 @@ namespace PasswordStorer
             }
             if (e.KeyCode == (Keys.Enter))
             {
-                SignUpBeta();
+                SignUp();
             }
         }
 
         /// <summary>
-        /// btnShowPass unmasks the hint only while the mouse button is held down.
+        /// btnShowHint unmasks the hint only while the mouse button is held down.
         /// </summary>
-        private void btnShowPass_MouseDown(object sender, MouseEventArgs e)
+        private void btnShowHint_MouseDown(object sender, MouseEventArgs e)
         {
             this.txtHi.UseSystemPasswordChar = false;
         }
@@ -297,20 +296,20 @@ namespace PasswordStorer
         /// <summary>
         /// Releasing the mouse button masks the hint again.
         /// </summary>
-        private void btnShowPass_MouseUp(object sender, MouseEventArgs e)
+        private void btnShowHint_MouseUp(object sender, MouseEventArgs e)
         {
             this.txtHi.UseSystemPasswordChar = true;
         }
 
         /// <summary>
-        /// btnShowPass1 unmasks the password only while the mouse button is held down.
+        /// btnShowPass unmasks the password only while the mouse button is held down.
         /// </summary>
-        private void btnShowPass1_MouseDown(object sender, MouseEventArgs e)
+        private void btnShowPass_MouseDown(object sender, MouseEventArgs e)
         {
             this.txtPassword.UseSystemPasswordChar = false;
         }
 
-        private void btnShowPass1_MouseUp(object sender, MouseEventArgs e)
+        private void btnShowPass_MouseUp(object sender, MouseEventArgs e)
         {
             this.txtPassword.UseSystemPasswordChar = true;
         }
@@ -320,19 +319,19 @@ namespace PasswordStorer
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewAccount));
             this.GB_Display = new System.Windows.Forms.GroupBox();
             this.picAccount = new System.Windows.Forms.PictureBox();
-            this.btnGiveUp = new System.Windows.Forms.Button();
+            this.btnBrowse = new System.Windows.Forms.Button();
             this.lblPicture = new System.Windows.Forms.Label();
-            this.btnShowPass1 = new System.Windows.Forms.Button();
+            this.btnShowPass = new System.Windows.Forms.Button();
             this.lblPass = new System.Windows.Forms.Label();
             this.lblUserName = new System.Windows.Forms.Label();
             this.txtUserName = new System.Windows.Forms.TextBox();
             this.txtPassword = new System.Windows.Forms.TextBox();
-            this.btnExit = new System.Windows.Forms.Button();
+            this.btnCreate = new System.Windows.Forms.Button();
             this.GB_Login = new System.Windows.Forms.GroupBox();
             this.lblPasswordHi = new System.Windows.Forms.Label();
             this.lblConfirm = new System.Windows.Forms.Label();
             this.txtConfirm = new System.Windows.Forms.TextBox();
-            this.btnShowPass = new System.Windows.Forms.Button();
+            this.btnShowHint = new System.Windows.Forms.Button();
             this.txtHi = new System.Windows.Forms.TextBox();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.GB_Display.SuspendLayout();
@@ -343,9 +342,9 @@ namespace PasswordStorer
             // GB_Display
             // 
             this.GB_Display.Controls.Add(this.picAccount);
-            this.GB_Display.Controls.Add(this.btnGiveUp);
+            this.GB_Display.Controls.Add(this.btnBrowse);
             this.GB_Display.Controls.Add(this.lblPicture);
-            this.GB_Display.Controls.Add(this.btnShowPass1);
+            this.GB_Display.Controls.Add(this.btnShowPass);
             this.GB_Display.Controls.Add(this.lblPass);
             this.GB_Display.Controls.Add(this.lblUserName);
             this.GB_Display.Controls.Add(this.txtUserName);
@@ -370,19 +369,19 @@ namespace PasswordStorer
             this.picAccount.TabIndex = NumericConstants.GetInt(3720);
             this.picAccount.TabStop = NumericConstants.GetInt(3724) != 0;
             // 
-            // btnGiveUp
+            // btnBrowse
             // 
-            this.btnGiveUp.BackColor = System.Drawing.Color.Transparent;
-            this.btnGiveUp.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnGiveUp.FlatStyle = (System.Windows.Forms.FlatStyle)NumericConstants.GetInt(3728);
-            this.btnGiveUp.Font = new System.Drawing.Font(StringConstants.Get(2134), NumericConstants.GetFloat(3732), (System.Drawing.FontStyle)NumericConstants.GetInt(3736), (System.Drawing.GraphicsUnit)NumericConstants.GetInt(3740), (byte)NumericConstants.GetInt(3744));
-            this.btnGiveUp.Location = new System.Drawing.Point(NumericConstants.GetInt(3748), NumericConstants.GetInt(3752));
-            this.btnGiveUp.Name = StringConstants.Get(3824);
-            this.btnGiveUp.Size = new System.Drawing.Size(NumericConstants.GetInt(3756), NumericConstants.GetInt(3760));
-            this.btnGiveUp.TabIndex = NumericConstants.GetInt(3764);
-            this.btnGiveUp.Text = StringConstants.Get(3843);
-            this.btnGiveUp.UseVisualStyleBackColor = NumericConstants.GetInt(3768) != 0;
-            this.btnGiveUp.Click += new System.EventHandler(this.btnBrowse_Click);
+            this.btnBrowse.BackColor = System.Drawing.Color.Transparent;
+            this.btnBrowse.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBrowse.FlatStyle = (System.Windows.Forms.FlatStyle)NumericConstants.GetInt(3728);
+            this.btnBrowse.Font = new System.Drawing.Font(StringConstants.Get(2134), NumericConstants.GetFloat(3732), (System.Drawing.FontStyle)NumericConstants.GetInt(3736), (System.Drawing.GraphicsUnit)NumericConstants.GetInt(3740), (byte)NumericConstants.GetInt(3744));
+            this.btnBrowse.Location = new System.Drawing.Point(NumericConstants.GetInt(3748), NumericConstants.GetInt(3752));
+            this.btnBrowse.Name = StringConstants.Get(3824);
+            this.btnBrowse.Size = new System.Drawing.Size(NumericConstants.GetInt(3756), NumericConstants.GetInt(3760));
+            this.btnBrowse.TabIndex = NumericConstants.GetInt(3764);
+            this.btnBrowse.Text = StringConstants.Get(3843);
+            this.btnBrowse.UseVisualStyleBackColor = NumericConstants.GetInt(3768) != 0;
+            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
             // 
             // lblPicture
             // 
@@ -395,19 +394,19 @@ namespace PasswordStorer
             this.lblPicture.TabIndex = NumericConstants.GetInt(3808);
             this.lblPicture.Text = StringConstants.Get(3856);
             // 
-            // btnShowPass1
+            // btnShowPass
             // 
-            this.btnShowPass1.BackgroundImage = (System.Drawing.Image)ImageResources.show_pass;
-            this.btnShowPass1.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)NumericConstants.GetInt(3812);
-            this.btnShowPass1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnShowPass1.ForeColor = System.Drawing.SystemColors.Control;
-            this.btnShowPass1.Location = new System.Drawing.Point(NumericConstants.GetInt(3816), NumericConstants.GetInt(3820));
-            this.btnShowPass1.Name = StringConstants.Get(4087);
-            this.btnShowPass1.Size = new System.Drawing.Size(NumericConstants.GetInt(3824), NumericConstants.GetInt(3828));
-            this.btnShowPass1.TabIndex = NumericConstants.GetInt(3832);
-            this.btnShowPass1.UseVisualStyleBackColor = NumericConstants.GetInt(3836) != 0;
-            this.btnShowPass1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseDown);
-            this.btnShowPass1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseUp);
+            this.btnShowPass.BackgroundImage = (System.Drawing.Image)ImageResources.show_pass;
+            this.btnShowPass.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)NumericConstants.GetInt(3812);
+            this.btnShowPass.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnShowPass.ForeColor = System.Drawing.SystemColors.Control;
+            this.btnShowPass.Location = new System.Drawing.Point(NumericConstants.GetInt(3816), NumericConstants.GetInt(3820));
+            this.btnShowPass.Name = StringConstants.Get(4087);
+            this.btnShowPass.Size = new System.Drawing.Size(NumericConstants.GetInt(3824), NumericConstants.GetInt(3828));
+            this.btnShowPass.TabIndex = NumericConstants.GetInt(3832);
+            this.btnShowPass.UseVisualStyleBackColor = NumericConstants.GetInt(3836) != 0;
+            this.btnShowPass.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass_MouseDown);
+            this.btnShowPass.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass_MouseUp);
             // 
             // lblPass
             // 
@@ -452,27 +451,27 @@ namespace PasswordStorer
             this.txtPassword.UseSystemPasswordChar = NumericConstants.GetInt(3992) != 0;
             this.txtPassword.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txtPassword_PreviewKeyDown);
             // 
-            // btnExit
+            // btnCreate
             // 
-            this.btnExit.BackColor = System.Drawing.Color.Transparent;
-            this.btnExit.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnExit.FlatStyle = (System.Windows.Forms.FlatStyle)NumericConstants.GetInt(3996);
-            this.btnExit.Font = new System.Drawing.Font(StringConstants.Get(2134), NumericConstants.GetFloat(4000), (System.Drawing.FontStyle)NumericConstants.GetInt(4004), (System.Drawing.GraphicsUnit)NumericConstants.GetInt(4008), (byte)NumericConstants.GetInt(4012));
-            this.btnExit.ForeColor = System.Drawing.Color.DimGray;
-            this.btnExit.Location = new System.Drawing.Point(NumericConstants.GetInt(4016), NumericConstants.GetInt(4020));
-            this.btnExit.Name = StringConstants.Get(7469);
-            this.btnExit.Size = new System.Drawing.Size(NumericConstants.GetInt(4024), NumericConstants.GetInt(4028));
-            this.btnExit.TabIndex = NumericConstants.GetInt(4032);
-            this.btnExit.Text = StringConstants.Get(7488);
-            this.btnExit.UseVisualStyleBackColor = NumericConstants.GetInt(4036) != 0;
-            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            this.btnCreate.BackColor = System.Drawing.Color.Transparent;
+            this.btnCreate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCreate.FlatStyle = (System.Windows.Forms.FlatStyle)NumericConstants.GetInt(3996);
+            this.btnCreate.Font = new System.Drawing.Font(StringConstants.Get(2134), NumericConstants.GetFloat(4000), (System.Drawing.FontStyle)NumericConstants.GetInt(4004), (System.Drawing.GraphicsUnit)NumericConstants.GetInt(4008), (byte)NumericConstants.GetInt(4012));
+            this.btnCreate.ForeColor = System.Drawing.Color.DimGray;
+            this.btnCreate.Location = new System.Drawing.Point(NumericConstants.GetInt(4016), NumericConstants.GetInt(4020));
+            this.btnCreate.Name = StringConstants.Get(7469);
+            this.btnCreate.Size = new System.Drawing.Size(NumericConstants.GetInt(4024), NumericConstants.GetInt(4028));
+            this.btnCreate.TabIndex = NumericConstants.GetInt(4032);
+            this.btnCreate.Text = StringConstants.Get(7488);
+            this.btnCreate.UseVisualStyleBackColor = NumericConstants.GetInt(4036) != 0;
+            this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click);
             // 
             // GB_Login
             // 
             this.GB_Login.Controls.Add(this.lblPasswordHi);
             this.GB_Login.Controls.Add(this.lblConfirm);
             this.GB_Login.Controls.Add(this.txtConfirm);
-            this.GB_Login.Controls.Add(this.btnShowPass);
+            this.GB_Login.Controls.Add(this.btnShowHint);
             this.GB_Login.Controls.Add(this.txtHi);
             this.GB_Login.Font = new System.Drawing.Font(StringConstants.Get(2049), NumericConstants.GetFloat(4040), (System.Drawing.FontStyle)NumericConstants.GetInt(4044), (System.Drawing.GraphicsUnit)NumericConstants.GetInt(4048), (byte)NumericConstants.GetInt(4052));
             this.GB_Login.ForeColor = System.Drawing.Color.DimGray;
@@ -515,19 +514,19 @@ namespace PasswordStorer
             this.txtConfirm.TabIndex = NumericConstants.GetInt(4192);
             this.txtConfirm.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.txtConfirm_PreviewKeyDown);
             // 
-            // btnShowPass
+            // btnShowHint
             // 
-            this.btnShowPass.BackgroundImage = (System.Drawing.Image)ImageResources.show_pass;
-            this.btnShowPass.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)NumericConstants.GetInt(4196);
-            this.btnShowPass.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnShowPass.ForeColor = System.Drawing.SystemColors.Control;
-            this.btnShowPass.Location = new System.Drawing.Point(NumericConstants.GetInt(4200), NumericConstants.GetInt(4204));
-            this.btnShowPass.Name = StringConstants.Get(4112);
-            this.btnShowPass.Size = new System.Drawing.Size(NumericConstants.GetInt(4208), NumericConstants.GetInt(4212));
-            this.btnShowPass.TabIndex = NumericConstants.GetInt(4216);
-            this.btnShowPass.UseVisualStyleBackColor = NumericConstants.GetInt(4220) != 0;
-            this.btnShowPass.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass_MouseDown);
-            this.btnShowPass.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass_MouseUp);
+            this.btnShowHint.BackgroundImage = (System.Drawing.Image)ImageResources.show_pass;
+            this.btnShowHint.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)NumericConstants.GetInt(4196);
+            this.btnShowHint.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnShowHint.ForeColor = System.Drawing.SystemColors.Control;
+            this.btnShowHint.Location = new System.Drawing.Point(NumericConstants.GetInt(4200), NumericConstants.GetInt(4204));
+            this.btnShowHint.Name = StringConstants.Get(4112);
+            this.btnShowHint.Size = new System.Drawing.Size(NumericConstants.GetInt(4208), NumericConstants.GetInt(4212));
+            this.btnShowHint.TabIndex = NumericConstants.GetInt(4216);
+            this.btnShowHint.UseVisualStyleBackColor = NumericConstants.GetInt(4220) != 0;
+            this.btnShowHint.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowHint_MouseDown);
+            this.btnShowHint.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowHint_MouseUp);
             // 
             // txtHi
             // 
@@ -550,7 +549,7 @@ namespace PasswordStorer
             this.AutoScaleDimensions = new System.Drawing.SizeF(NumericConstants.GetFloat(4264), NumericConstants.GetFloat(4268));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)NumericConstants.GetInt(4272);
             this.ClientSize = new System.Drawing.Size(NumericConstants.GetInt(4276), NumericConstants.GetInt(4280));
-            this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.btnCreate);
             this.Controls.Add(this.GB_Login);
             this.Controls.Add(this.GB_Display);
             this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)NumericConstants.GetInt(4284);
@@ -570,7 +569,7 @@ namespace PasswordStorer
         }
 
         private System.Windows.Forms.GroupBox GB_Display;
-        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Button btnCreate;
         private System.Windows.Forms.Label lblPass;
         private System.Windows.Forms.Label lblUserName;
         private System.Windows.Forms.TextBox txtUserName;
@@ -580,12 +579,12 @@ namespace PasswordStorer
         private System.Windows.Forms.Label lblConfirm;
         private System.Windows.Forms.TextBox txtConfirm;
         private System.Windows.Forms.TextBox txtHi;
-        private System.Windows.Forms.Button btnShowPass1;
+        private System.Windows.Forms.Button btnShowPass;
         private System.Windows.Forms.PictureBox picAccount;
-        private System.Windows.Forms.Button btnGiveUp;
+        private System.Windows.Forms.Button btnBrowse;
         private System.Windows.Forms.Label lblPicture;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private System.Windows.Forms.Button btnShowPass;
+        private System.Windows.Forms.Button btnShowHint;
         private System.ComponentModel.IContainer components = null;
     }
 }

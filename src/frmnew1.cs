@@ -22,9 +22,9 @@ namespace PasswordStorer
         {
             // Trimming makes "  key " and "key" store the same value; blank input becomes empty
             // and is still saved.
-            string oldtext = textBox1.Text.Trim();
-            string newtext = App.Security.CryptoHelper.Encrypt(oldtext, true);
-            PasswordStorer.Properties.Settings.Default.TextSetting15 = newtext;
+            string name = textBox1.Text.Trim();
+            string encryptedName = App.Security.CryptoHelper.Encrypt(name, true);
+            PasswordStorer.Properties.Settings.Default.TextSetting15 = encryptedName;
             // Writes the settings to disk; without it the new value is held only in memory for
             // this run.
             PasswordStorer.Properties.Settings.Default.Save();

@@ -23,14 +23,14 @@ namespace PasswordStorer
 		/// </summary>
 		public void Rename2()
 		{           
-            // renaming player 2
-            string player2name = txtName.Text.Trim();
+            // renaming Custom 2
+            string name = txtName.Text.Trim();
 
             // encrypt it
-            string fixedplayer2name = CryptoHelper.Encrypt(player2name, (NumericConstants.GetInt32(3168) != 0));
+            string encryptedName = CryptoHelper.Encrypt(name, (NumericConstants.GetInt32(3168) != 0));
 
             // save it
-            PasswordStorer.Properties.Settings.Default.TextSetting16 = fixedplayer2name;
+            PasswordStorer.Properties.Settings.Default.TextSetting16 = encryptedName;
             // The settings are saved before the modal message, so the name is already stored while
             // the user reads it.
             PasswordStorer.Properties.Settings.Default.Save();

@@ -23,14 +23,14 @@ namespace PasswordStorer
         /// </summary>
         public void Rename3()
         {
-            // renaming player 3
-            string player3name = txtName.Text.Trim();
+            // renaming Custom 3
+            string name = txtName.Text.Trim();
 
             // encrypt it
-            string fixedplayer3name = CryptoHelper.Encrypt(player3name, (NumericConstants.GetInt32(3348) != 0));
+            string encryptedName = CryptoHelper.Encrypt(name, (NumericConstants.GetInt32(3348) != 0));
 
             // save it
-            PasswordStorer.Properties.Settings.Default.TextSetting17 = fixedplayer3name;
+            PasswordStorer.Properties.Settings.Default.TextSetting17 = encryptedName;
             // Saved before the message appears, so the name is already stored while the user reads
             // it.
             PasswordStorer.Properties.Settings.Default.Save();

@@ -45,9 +45,9 @@ namespace PasswordStorer.Tests
             string spoken = Ui.FakeCommand("espeak-ng");
             Open<frmLicense>("AboutToolStripMenuItem_Click", license =>
             {
-                Assert.NotEmpty(Ui.Get<Label>(license, "label79").Text);
-                Ui.Get<Button>(license, "button80").PerformClick();
-                Ui.Get<Button>(license, "button79").PerformClick();
+                Assert.NotEmpty(Ui.Get<Label>(license, "lblText").Text);
+                Ui.Get<Button>(license, "btnTestSound").PerformClick();
+                Ui.Get<Button>(license, "btnCancel").PerformClick();
                 Assert.False(license.Visible);
             });
             Assert.Equal("Color changed", Wait(spoken));

@@ -28,7 +28,7 @@ namespace PasswordStorer.Tests
             var dialog = Ui.Get<OpenFileDialog>(form, "openFileDialog1");
             Ui.Run(() => Ui.Call(form, "btnBrowse_Click", null, null), Ui.PickFile(dialog, picture));
             Assert.Equal(picture, Settings.Default.TextSetting21);
-            Assert.Equal(new[] { "Account Created" }, Ui.Run(form.SignUpBeta));
+            Assert.Equal(new[] { "Account Created" }, Ui.Run(form.SignUp));
             Assert.True(form.IsDisposed);
             Assert.Equal("new", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
             Assert.Equal("my hint", CryptoHelper.Decrypt(Settings.Default.TextSetting04, true));
@@ -44,7 +44,7 @@ namespace PasswordStorer.Tests
             {
                 using (var form = Open(i > 0 ? "u" : "", i > 1 ? "p" : "", i > 2 ? "p" : ""))
                 {
-                    Assert.Equal(new[] { cases[2 * i] }, Ui.Run(form.SignUpBeta));
+                    Assert.Equal(new[] { cases[2 * i] }, Ui.Run(form.SignUp));
                     Assert.True(Ui.Get<TextBox>(form, cases[2 * i + 1]).Focused);
                 }
             }
@@ -56,7 +56,7 @@ namespace PasswordStorer.Tests
             Ui.Account();
             using (var form = Open("new", "secret", "secrets", "hint"))
             {
-                Assert.Equal(new[] { "Passwords do not match" }, Ui.Run(form.SignUpBeta));
+                Assert.Equal(new[] { "Passwords do not match" }, Ui.Run(form.SignUp));
                 Assert.True(Ui.Get<TextBox>(form, "txtConfirm").Focused);
                 Assert.Equal("name", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
             }
@@ -73,10 +73,10 @@ namespace PasswordStorer.Tests
                 var dialog = Ui.Get<OpenFileDialog>(form, "openFileDialog1");
                 Assert.Equal(new[] { "Invalid Image Selected" }, Ui.Run(() => Ui.Call(form, "btnBrowse_Click", null, null), Ui.PickFile(dialog, notAPicture), DialogResult.OK));
                 Assert.Equal("", Settings.Default.TextSetting21);
-                Assert.Equal(new[] { "Invalid Image Selected" }, Ui.Run(form.SignUpBeta, DialogResult.No));
+                Assert.Equal(new[] { "Invalid Image Selected" }, Ui.Run(form.SignUp, DialogResult.No));
                 Assert.False(form.IsDisposed);
                 Assert.Equal("name", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
-                Assert.Equal(new[] { "Invalid Image Selected", "Account Created" }, Ui.Run(form.SignUpBeta, DialogResult.Yes, DialogResult.OK));
+                Assert.Equal(new[] { "Invalid Image Selected", "Account Created" }, Ui.Run(form.SignUp, DialogResult.Yes, DialogResult.OK));
                 Assert.Equal("new", CryptoHelper.Decrypt(Settings.Default.TextSetting01, true));
             }
         }
@@ -86,7 +86,7 @@ namespace PasswordStorer.Tests
         {
             using (var form = Open())
             {
-                foreach (var pair in new[] { new[] { "btnShowPass1", "txtPassword" }, new[] { "btnShowPass", "txtHi" } })
+                foreach (var pair in new[] { new[] { "btnShowPass", "txtPassword" }, new[] { "btnShowHint", "txtHi" } })
                 {
                     var box = Ui.Get<TextBox>(form, pair[1]);
                     Assert.True(box.UseSystemPasswordChar);
