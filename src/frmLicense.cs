@@ -11,7 +11,6 @@ namespace PasswordStorer
     public class frmLicense : Form
     {
         private SpeechSynthesizer synthesizer;
-        private bool synthesizerCreated;
         private System.ComponentModel.IContainer components;
         private Label lblText;
         private Button btnTestSound;
@@ -19,14 +18,13 @@ namespace PasswordStorer
 
         public frmLicense()
         {
-            this.synthesizerCreated = false;
             this.components = null;
             this.InitializeComponent();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            if (this.synthesizerCreated)
+            if (this.synthesizer != null)
             {
                 this.synthesizer.Dispose();
                 this.Close();
@@ -41,7 +39,6 @@ namespace PasswordStorer
             // a new one, which Cancel disposes.
             this.synthesizer.Dispose();
             this.synthesizer = new SpeechSynthesizer();
-            this.synthesizerCreated = true;
             // SpeakAsync returns at once, so the dialog stays responsive while the phrase plays.
             this.synthesizer.SpeakAsync("Color changed");
         }
@@ -49,7 +46,6 @@ namespace PasswordStorer
         private void frmLicense_Load(object sender, EventArgs e)
         {
             this.synthesizer = new SpeechSynthesizer();
-            this.synthesizerCreated = true;
             // Each colour group is applied only when its flag is set; otherwise the designer
             // colours remain.
             if (PasswordStorer.Properties.Settings.Default.Background)
